@@ -1,0 +1,10 @@
+namespace FenradorDA.Entidades
+{
+    public class Beneficio
+    {
+        public Beneficio()
+        {
+
+        }
+    }
+}
