@@ -7,7 +7,7 @@ using System.Text.RegularExpressions;
 
 namespace ReporteIDA4
 {
-	internal class LeerDataAccess
+	public class LeerDataAccess
 	{
 
 		public static string Connection;
