@@ -9,6 +9,8 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using System.Diagnostics;
+using FenradorDA.DA;
+using FenradorDA.Entidades;
 
 
 namespace ExportaTodo

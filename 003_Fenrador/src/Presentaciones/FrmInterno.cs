@@ -125,9 +125,20 @@ namespace Fenrador.Presentaciones
             ).Unwrap();
 
             task.Wait();
+            foreach (var x in listCatalogo)
+                cmb_Catalogos.Properties.Items.Add(x.ID);
             
             Times.Initialize(() => Actualizaciones(13), 3000000);
 
+        }
+
+        // Vuelve a leer las listas que vencieron en la cache; sin CacheCantidad* configurado, cada lista dura los minutos dados
+        void Actualizaciones(int minutos)
+        {
+            foreach (var clave in new[] { "Insumo", "Paises", "Catalogo", "EstadoMercaderia", "Ncm", "Unidades" })
+                if (Alpha.Util.Cache.GetCache("CacheCantidad" + clave) == null)
+                    Alpha.Util.Cache.AddCacheWhithDependency("CacheCantidad" + clave, minutos, TimeSpan.FromDays(1));
+            Task.WaitAll(LoadInsumos(), LoadPaises(), LoadNcm(), LoadEstadoMercaderia(), LoadCatalogos(), LoadUnidades());
         }
 
         async Task LoadPresentacionesConSaldo()
@@ -176,7 +187,7 @@ namespace Fenrador.Presentaciones
             {
                 listPaises = FenradorDA.SqlFactoryDA.
                             GetPaisDA(LeerDataAccess.Connection).
-                            GetAllPaisFromDatabase();
+                            GetPaises();
 
                 int num = 0;
                 int.TryParse(Convert.ToString(Alpha.Util.Cache.GetCache("CacheCantidadPaises")), out num);
@@ -193,7 +204,7 @@ namespace Fenrador.Presentaciones
             {
                 listCatalogo = FenradorDA.SqlFactoryDA.
                             GetCatalogoDA(LeerDataAccess.Connection).
-                            GetAllCatalogosFromDatabaseById();
+                            GetAllCAtalogosfromDatabase();
 
                 int num = 0;
                 int.TryParse(Convert.ToString(Alpha.Util.Cache.GetCache("CacheCantidadCatalogo")), out num);
@@ -210,7 +221,7 @@ namespace Fenrador.Presentaciones
             {
                 listEstadoMercaderia = FenradorDA.SqlFactoryDA.
                             GetEstadoMercaderiaDA(LeerDataAccess.Connection).
-                            GetAllEstadoMercaderiaFromDatabase();
+                            GetAllEstadoMercaderiafromDatabase();
 
                 int num = 0;
                 int.TryParse(Convert.ToString(Alpha.Util.Cache.GetCache("CacheCantidadEstadoMercaderia")), out num);
@@ -227,7 +238,7 @@ namespace Fenrador.Presentaciones
             {
                 listNCM = FenradorDA.SqlFactoryDA.
                             GetNcmDA(LeerDataAccess.Connection).
-                            GetAllNcmFromDatabase();
+                            GetAllNCMfromDatabase();
 
                 int num = 0;
                 int.TryParse(Convert.ToString(Alpha.Util.Cache.GetCache("CacheCantidadNcm")), out num);
@@ -270,7 +281,7 @@ namespace Fenrador.Presentaciones
             {
                 listUnidades = FenradorDA.SqlFactoryDA.
                             GetUnidadesDA(LeerDataAccess.Connection).
-                            GetAllUniadadesFromDatabase();
+                            GetAllUMfromDatabase();
 
                 int num = 0;
                 int.TryParse(Convert.ToString(Alpha.Util.Cache.GetCache("CacheCantidadUnidades")), out num);
@@ -403,8 +414,8 @@ namespace Fenrador.Presentaciones
                 }
 
                 txt_Filler.Text = artiCatalogo.Filler;
-                txt_sufijos.Text = artiCatalogo.Sufijo;
-                txt_CantidadEstadistica.Text = artiCatalogo.Cantidad_UM_Estadistica.ToString();
+                txt_sufijos.Text = artiCatalogo.Sufijos;
+                txt_CantidadEstadistica.Text = artiCatalogo.CantidadEstadistica.ToString();
                 DescripcionPA = artiCatalogo.Descripcion;
                 await TieneLNA(artiCatalogo.NCM);
                 await LoadDescripcionNCM(artiCatalogo.NCM);
@@ -566,7 +577,7 @@ namespace Fenrador.Presentaciones
                         valor = "0" + valor;
                         txt_UnidadDeclaradaCodigo.Text = valor;
                     }
-                    var um = listUnidades.FirstOrDefault(w => w.Codigo == valor);
+                    var um = listUnidades.FirstOrDefault(w => w.Id_unidad_de_medida == valor);
                     if (um != null)
                     {
                         txt_UnidadDeclaradaDescripcion.Text = um.Descripcion;
@@ -625,7 +636,7 @@ namespace Fenrador.Presentaciones
                         valor = "0" + valor;
                         txt_unidadEstadisticaDescripcion.Text = valor;
                     }
-                    var um = listUnidades.FirstOrDefault(w => w.Codigo == valor);
+                    var um = listUnidades.FirstOrDefault(w => w.Id_unidad_de_medida == valor);
                     if (um != null)
                     {
                         txt_unidadEstadisticaDescripcion.Text = um.Descripcion;
@@ -652,7 +663,7 @@ namespace Fenrador.Presentaciones
                         valor = "0" + valor;
                         txt_PaisOrigenDescripcion.Text = valor;
                     }
-                    var pais = listPaises.FirstOrDefault(w => w.Codigo == valor);
+                    var pais = listPaises.FirstOrDefault(w => w.Id == valor);
                     if (pais != null)
                     {
                         txt_PaisOrigenDescripcion.Text = pais.Descripcion;
@@ -678,7 +689,7 @@ namespace Fenrador.Presentaciones
                         valor = "0" + valor;
                         txt_DescripcionPaisProcedencia.Text = valor;
                     }
-                    var pais = listPaises.FirstOrDefault(w => w.Codigo == valor);
+                    var pais = listPaises.FirstOrDefault(w => w.Id == valor);
                     if (pais != null)
                     {
                         txt_DescripcionPaisProcedencia.Text = pais.Descripcion;

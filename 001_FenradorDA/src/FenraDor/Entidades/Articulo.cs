@@ -33,5 +33,8 @@ namespace FenradorDA.Entidades
         public bool Reintegros { get; set; }
         public bool Impofenrador { get; set; }
         public bool Presentacion { get; set; }
+        public int ID_Insumo { get; set; }
+        public string Pais_Procedencia { get; set; }
+        public string Documento_Comercial_referencia { get; set; }
     }
 }

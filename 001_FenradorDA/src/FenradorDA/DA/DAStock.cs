@@ -1387,6 +1387,11 @@ namespace FenradorDA.DA
             }
         }
 
+        public static List<Stock> getStockFromStockSDinamically(string connection)
+        {
+            return new StockDA(connection).getAllFromStockLoadDinamically(null, null, null, null, null, null, null, null, null, null);
+        }
+
         public List<Stock> getAllFromStockLoadDinamically(string despacho, string codigo_de_insumo, string identificador_proveedor, string identificador_tercero, string remito, DateTime? fecha_de_oficializacion, DateTime? fecha_de_cumplido, DateTime? fecha_de_vencimiento, DateTime? desde, DateTime? hasta)
         {
             if (desde.ToString() == "01/01/0001 0:00:00")

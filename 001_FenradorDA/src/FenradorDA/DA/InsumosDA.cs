@@ -144,6 +144,15 @@ namespace FenradorDA.DA
          }
      }
 
+        // filtro sobre el codigo: operacion "=" lo pide exacto, cualquier otra lo toma como comienzo del codigo
+        public List<Insumo> GetInsumoFromByFilterOperacion(string filtro, string filtroOperacion)
+        {
+            List<Insumo> insumos = loadAllInsumos();
+            if (insumos == null || string.IsNullOrEmpty(filtro))
+                return insumos;
+            return filtroOperacion == "=" ? insumos.FindAll(i => i.Codigo == filtro) : insumos.FindAll(i => i.Codigo.StartsWith(filtro));
+        }
+
         public bool InsumoExisteEnWELVIVO(string codigo_insumo)
         {
             SqlDataReader reader = null;

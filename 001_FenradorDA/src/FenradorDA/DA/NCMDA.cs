@@ -8,6 +8,7 @@ using DamNet;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using Excel;
+using System.Threading.Tasks;
 
 namespace FenradorDA.DA
 {
@@ -211,6 +212,15 @@ namespace FenradorDA.DA
                 Utils.setError(ex, string.Format("ERROR - Ejecutando Query: {0} : {1}", queryNCMPA, ex.Message));
                 return descripcion;
             }
+        }
+
+        public Task<NCM> GetNcmByCodigo(string pa)
+        {
+            return Task.Run(() =>
+            {
+                string descripcion = ObtenerDescripcionNcm(pa);
+                return descripcion == "" ? null : new NCM { PA = pa, Descripcion = descripcion };
+            });
         }
 
         /// <summary>

@@ -118,5 +118,8 @@ namespace FenradorDA.Entidades
             get{return idArticuloSubitems;}
             set{idArticuloSubitems = value;}
         }
+        public string ItemID { get; set; }
+        public string Ubicacion { get; set; }
+        public Articulo articuloDescargado { get; set; }
     }
 }

@@ -13,8 +13,8 @@ namespace Fenrador.Anexos.AnexoIII
     public partial class frmAnexoIII : Form
     {
         Perfiles perfil = new Perfiles();
-        Despacho anexo = new Despacho();
-        private List<Anexo> _listAnexo = new List<Anexo>();
+        FenradorDA.Entidades.Despacho anexo = new FenradorDA.Entidades.Despacho();
+        private List<FenradorDA.Entidades.Anexo> _listAnexo = new List<FenradorDA.Entidades.Anexo>();
         private string empresa = "";
         private Boolean cambia = true;
         public frmAnexoIII(string empresa)
@@ -148,7 +148,7 @@ namespace Fenrador.Anexos.AnexoIII
                     Utils.AgregarParametroReporte(this.rv_AnexoIII, "empresa", perfil.empresa);
                     Utils.AgregarParametroReporte(this.rv_AnexoIII, "cuit", perfil.CUIT);
                     rv_AnexoIII.ProcessingMode = ProcessingMode.Local;
-                    anexo = (Despacho)gridViewDespacho.GetRow(gridViewDespacho.FocusedRowHandle);
+                    anexo = (FenradorDA.Entidades.Despacho)gridViewDespacho.GetRow(gridViewDespacho.FocusedRowHandle);
                     _listAnexo = SqlFactoryDA.getAnexosDA(LeerDataAccess.Connection).GetLineaUnoAnexoIIyIII(anexo);
                     Utils.AgregarParametroReporte(this.rv_AnexoIII, "insumo", _listAnexo[0].Descripcion);
                     Utils.AgregarParametroReporte(this.rv_AnexoIII, "codigoInsumo", _listAnexo[0].Insumo);

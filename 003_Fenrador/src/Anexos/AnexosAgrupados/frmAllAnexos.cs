@@ -28,7 +28,7 @@ namespace Fenrador.Anexos.AnexosAgrupados
 
         List<Despacho> listPresentaciones = new List<Despacho>();
 
-        Configuracion config = new Configuracion();
+        FenradorDA.Entidades.Configuracion config = new FenradorDA.Entidades.Configuracion();
 
         string empresa = "";
 

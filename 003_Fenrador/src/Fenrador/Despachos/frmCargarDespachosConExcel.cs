@@ -12,7 +12,7 @@ namespace Fenrador.Despachos
 {
     public partial class frmCargarDespachosConExcel : Form
     {
-        List<Despacho> _listDespachos = new List<Despacho>();
+        List<FenradorDA.Entidades.Despacho> _listDespachos = new List<FenradorDA.Entidades.Despacho>();
         DataTable Excel = new DataTable();
         string _ArchivoExcel = null;
         public frmCargarDespachosConExcel()
@@ -197,7 +197,7 @@ namespace Fenrador.Despachos
                         {
                             try
                             {
-                                Despacho edDespacho = new Despacho();
+                                FenradorDA.Entidades.Despacho edDespacho = new FenradorDA.Entidades.Despacho();
                                 edDespacho = getEdFromExcel(excelDespachoColumnas, dr);
                                 _listDespachos.Add(edDespacho);
                             }
@@ -253,9 +253,9 @@ namespace Fenrador.Despachos
             return blnOk;
         }
 
-        private static Despacho getEdFromExcel(ExcelDespachoColumns columnasSeleccionadas, DataRow objEdDr)
+        private static FenradorDA.Entidades.Despacho getEdFromExcel(ExcelDespachoColumns columnasSeleccionadas, DataRow objEdDr)
         {
-            Despacho objEdDespacho = new Despacho();
+            FenradorDA.Entidades.Despacho objEdDespacho = new FenradorDA.Entidades.Despacho();
             if (columnasSeleccionadas.Despacho > -1)
             {
                objEdDespacho.Despacho1 = objEdDr[columnasSeleccionadas.Despacho].ToString().Trim();

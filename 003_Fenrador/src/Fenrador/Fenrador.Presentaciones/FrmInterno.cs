@@ -10,6 +10,7 @@ namespace Fenrador.Presentaciones
 {
     public partial class FrmInterno : Form
     {
+        private decimal kt;
         public decimal CantidadDeclaradaArticulo
         {
             get { return kt; }

@@ -46,7 +46,7 @@ namespace Fenrador
                 //Consigo la version del sistema de la base
                 VersionSistema Entidad = SqlFactoryDA.getVersionSistemaDA(LeerDataAccess.Connection).getVersionFromServer();
                 string versionActual = Entidad.VersionSistema1;
-                string url = "http://updates.example/sistemas/FENRADOR/version.txt";
+                string url = ConfigurationManager.AppSettings["UrlActualizacion"];
                 WebClient wc = new WebClient();
                 string downloadstring = wc.DownloadString(url);
                 versionnuevo = downloadstring.ToString();

@@ -53,7 +53,7 @@ namespace Fenrador.BusquedaDetallada
 
                 SetVisible(true);
                 
-                List<FenradorDA.Entidades.Stock> lobj = await Task.Run(() => { return SqlFactoryDA.getStockDA(DataAccess.LeerDataAccess.Connection).getIC_conItems_Cancelados(); });
+                List<FenradorDA.Entidades.Stock> lobj = await Task.Run(() => { return SqlFactoryDA.getStockDA(LeerDataAccess.Connection).getIC_conItems_Cancelados(); });
 
                 CargarGridControl(lobj);                
 
@@ -92,7 +92,7 @@ namespace Fenrador.BusquedaDetallada
 
                 SetVisible(true);
 
-                List<FenradorDA.Entidades.Stock> lobj = await Task.Run(() => { return SqlFactoryDA.getStockDA(DataAccess.LeerDataAccess.Connection).getAllIC(); });
+                List<FenradorDA.Entidades.Stock> lobj = await Task.Run(() => { return SqlFactoryDA.getStockDA(LeerDataAccess.Connection).getAllIC(); });
 
                 CargarGridControl(lobj);
 
@@ -218,7 +218,7 @@ namespace Fenrador.BusquedaDetallada
 
                 SetVisible(true);
 
-                List<FenradorDA.Entidades.Stock> lobj = await Task.Run(()=> { return SqlFactoryDA.getStockDA(DataAccess.LeerDataAccess.Connection).getAllIC_VencidasFromWelvivo_Stock_Vencido(); });
+                List<FenradorDA.Entidades.Stock> lobj = await Task.Run(()=> { return SqlFactoryDA.getStockDA(LeerDataAccess.Connection).getAllIC_VencidasFromWelvivo_Stock_Vencido(); });
 
                 CargarGridControl(lobj);
 
@@ -282,7 +282,7 @@ namespace Fenrador.BusquedaDetallada
 
                 SetVisible(true);
 
-                DataTable dt = await Task.Run(() => { return SqlFactoryDA.getStockDA(DataAccess.LeerDataAccess.Connection).getAllExportacionesAndCantidadExpo(); });
+                DataTable dt = await Task.Run(() => { return SqlFactoryDA.getStockDA(LeerDataAccess.Connection).getAllExportacionesAndCantidadExpo(); });
                 gridViewStock.Columns.Clear();
                 gridControlStock.DataSource = dt;
                 gridViewStock.OptionsBehavior.Editable = false;
@@ -327,7 +327,7 @@ namespace Fenrador.BusquedaDetallada
 
                 SetVisible(true);
 
-                List<ReporteHistorico> lobj = await Task.Run(() => { return SqlFactoryDA.getAnexosDA(DataAccess.LeerDataAccess.Connection).getReportePresentacionesGeneradasHistorico(); });
+                List<ReporteHistorico> lobj = await Task.Run(() => { return SqlFactoryDA.getAnexosDA(LeerDataAccess.Connection).getReportePresentacionesGeneradasHistorico(); });
 
                 CargarGridControl(lobj);
                 this.gridViewStock.Columns["Fecha_de_descarga"].Caption = "Fecha de Descarga";
@@ -371,7 +371,7 @@ namespace Fenrador.BusquedaDetallada
 
                 SetVisible(true);
 
-                DataTable dt = await Task.Run(() => { return SqlFactoryDA.getAnexosDA(DataAccess.LeerDataAccess.Connection).getReporteBranoto(); });
+                DataTable dt = await Task.Run(() => { return SqlFactoryDA.getAnexosDA(LeerDataAccess.Connection).getReporteSpincer(); });
                 gridControlStock.DataSource = dt;
                 gridViewStock.OptionsBehavior.Editable = false;
                 gridViewStock.BestFitColumns();

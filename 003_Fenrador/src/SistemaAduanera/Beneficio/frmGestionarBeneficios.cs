@@ -15,6 +15,7 @@ using FenradorDA;
 
 namespace Fenrador.Beneficio
 {
+    using Stock = FenradorDA.Entidades.Stock;
     public class frmGestionarBeneficios : Form
     {
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl1;

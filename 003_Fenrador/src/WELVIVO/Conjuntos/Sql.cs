@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
 
-using Alpha.Util;
+using Log = Alpha.Util.Log;
 
 namespace Fenrador.WELVIVO.Conjuntos
 {

@@ -226,7 +226,7 @@ namespace Fenrador.WELVIVO.Relacion
             }
             if (columnasSeleccionadas.UM_insumo1 > -1)
             {
-                objWelvivo.Id_unidad_de_medida_insumo_conjunto = Convert.ToDecimal(objEdDr[columnasSeleccionadas.UM_insumo1]);
+                objWelvivo.Id_unidad_de_medida_insumo_conjunto = Convert.ToInt32(objEdDr[columnasSeleccionadas.UM_insumo1]);
             }
             if (columnasSeleccionadas.Codigo_producto > -1)
             {
@@ -238,7 +238,7 @@ namespace Fenrador.WELVIVO.Relacion
             }
             if (columnasSeleccionadas.UM_producto1 > -1)
             {
-                objWelvivo.Id_unidad_de_medida_producto = Convert.ToDecimal(objEdDr[columnasSeleccionadas.UM_producto1]);
+                objWelvivo.Id_unidad_de_medida_producto = Convert.ToInt32(objEdDr[columnasSeleccionadas.UM_producto1]);
             }
             if (columnasSeleccionadas.Fecha_de_emision > -1)
             {

@@ -12,7 +12,7 @@ namespace Fenrador.Anexos.AnexoI
     {
         Perfiles perfil = new Perfiles();
         Despacho anexo = new Despacho();
-        List<Anexo> _listAnexo = new List<Anexo>();
+        List<FenradorDA.Entidades.Anexo> _listAnexo = new List<FenradorDA.Entidades.Anexo>();
         string empresa = "";
         bool cambia = true;
         public frmAnexoI(string empresa)

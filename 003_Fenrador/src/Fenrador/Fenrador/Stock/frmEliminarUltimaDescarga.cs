@@ -12,7 +12,7 @@ namespace Fenrador.Stock
 {
     public partial class frmEliminarUltimaDescarga : Form
     {
-        private List<Descarga> lista = new List<Descarga>();
+        private List<FenradorDA.Entidades.Descarga> lista = new List<FenradorDA.Entidades.Descarga>();
         public frmEliminarUltimaDescarga()
         {
             InitializeComponent();

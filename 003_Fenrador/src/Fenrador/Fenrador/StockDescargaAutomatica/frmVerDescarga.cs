@@ -33,6 +33,8 @@ namespace Fenrador.Stock.DescargaAutomatica
             _listInsumosProcesados = listProductosProcesados;
         }
 
+        public frmVerDescarga(List<Welvivo> listWelvivo, List<ExcelDescarga> listProductosProcesados) : this(listProductosProcesados) { }
+
         private async void iniciarToolStripMenuItem_Click(object sender, EventArgs e)
         {
 

@@ -9,6 +9,7 @@ using DevExpress.XtraGrid;
 using FenradorDA;
 using FenradorDA.Entidades;
 using FenradorDA.Interfaces;
+using Fenrador.Stock.DescargaAutomatica;
 
 namespace Fenrador.Stock.DescargaExcel
 {
@@ -317,7 +318,7 @@ namespace Fenrador.Stock.DescargaExcel
 
             if (columnasSeleccionadas.Cantidad_producto > -1)
             {
-                _objEdExcel.Cantidad_producto = Convert.ToDouble(objEdDr[columnasSeleccionadas.Cantidad_producto].ToString().Trim());
+                _objEdExcel.Cantidad_producto = Convert.ToDecimal(objEdDr[columnasSeleccionadas.Cantidad_producto].ToString().Trim());
             }
 
             if (columnasSeleccionadas.EC1 > -1)
@@ -379,7 +380,7 @@ namespace Fenrador.Stock.DescargaExcel
             {
                 if (item.Codigo_insumo == codigo_de_insumo)
                 {
-                    resultado = resultado + item.Cantidad_insumo_conjunto;
+                    resultado = resultado + (double)item.Cantidad_insumo_conjunto;
                 }
 
             }
@@ -430,7 +431,7 @@ namespace Fenrador.Stock.DescargaExcel
             {
                 if (codigo_insumo == item.Codigo_insumo)
                 {
-                    total = total + item.Cantidad_insumo;
+                    total = total + (double)item.Cantidad_insumo;
                 }
             }
             return total;

@@ -32,7 +32,7 @@ namespace Fenrador.Stock.Graficos
                 ReportDataSource rDataSource = new ReportDataSource();
                 rDataSource.Name = "DataSetBarras";
 
-                listaAgrupada = FenradorDA.SqlFactoryDA.getStockDA(Fenrador.Properties.LeerDataAccess.Connection).getDistinctInsumosEnStockTotal();
+                listaAgrupada = FenradorDA.SqlFactoryDA.getStockDA(Fenrador.LeerDataAccess.Connection).getDistinctInsumosEnStockTotal();
 
                 rDataSource.Value = listaAgrupada;
                 reportViewer1.LocalReport.DataSources.Add(rDataSource);

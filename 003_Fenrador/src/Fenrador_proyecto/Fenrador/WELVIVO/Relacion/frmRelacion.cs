@@ -322,13 +322,13 @@ namespace Fenrador.WELVIVO.Relacion
                     objetoWelvivo.Codigo_de_relacion = CODIGO_DE_RELACION;
                     objetoWelvivo.Codigo_conjunto = CODIGO_DE_CONJUNTO;
                     objetoWelvivo.Codigo_insumo = CODIGO_DE_INSUMO;
-                    objetoWelvivo.Cantidad_insumo_conjunto = Convert.ToDouble(CANTIDAD_INSUMO_CONJUNTO);
+                    objetoWelvivo.Cantidad_insumo_conjunto = Convert.ToDecimal(CANTIDAD_INSUMO_CONJUNTO);
                     objetoWelvivo.Id_unidad_de_medida_insumo_conjunto = Convert.ToInt32(UNIDAD_CONJUNTO_INSUMO);
                     objetoWelvivo.Codigo_producto = CODIGO_DE_PRODUCTO;
-                    objetoWelvivo.Cantidad_producto = Convert.ToDouble(CANTIDAD_DE_PRODUCTO);
+                    objetoWelvivo.Cantidad_producto = Convert.ToDecimal(CANTIDAD_DE_PRODUCTO);
                     objetoWelvivo.Id_unidad_de_medida_producto = Convert.ToInt32(UNIDAD_DE_PRODUCTO);
                     objetoWelvivo.Expediente = EXPEDIENTE;
-                    objetoWelvivo.Valor_cif =Convert.ToDouble(CANTIDAD_INSUMO_CONJUNTO)* valor_CIF;
+                    objetoWelvivo.Valor_cif =(decimal)(Convert.ToDouble(CANTIDAD_INSUMO_CONJUNTO)* valor_CIF);
                     _listWelvivo.Add(objetoWelvivo);
                     ClearTXT();                                        
                 }
@@ -544,10 +544,10 @@ namespace Fenrador.WELVIVO.Relacion
                     if (welvivo.Codigo_de_relacion==codigoDeRELACION 
                         && welvivo.Codigo_conjunto== codigoDeCONJUNTO 
                         && welvivo.Codigo_insumo == codigoDeINSUMO 
-                        && welvivo.Cantidad_insumo_conjunto== Convert.ToDouble(cantidadDeCONJUNTOINSUMO) 
+                        && welvivo.Cantidad_insumo_conjunto== Convert.ToDecimal(cantidadDeCONJUNTOINSUMO) 
                         && welvivo.Id_unidad_de_medida_insumo_conjunto== Convert.ToDouble(unidadDeCONJUNTOINSUMO) 
                         && welvivo.Codigo_producto==codigoDeProducto 
-                        && welvivo.Cantidad_producto== Convert.ToDouble(cantidadDeProducto) 
+                        && welvivo.Cantidad_producto== Convert.ToDecimal(cantidadDeProducto) 
                         && welvivo.Id_unidad_de_medida_producto.ToString()==unidadDeProducto )
                     {
                         
