@@ -45,3 +45,6 @@ if ! alive "$run/sqlserver.pid"; then
 fi
 wait_for "(exec 3<>/dev/tcp/127.0.0.1/$TDS_PORT) 2>/dev/null" 60 || { cat "$run/sqlserver.log" >&2; exit 1; }
 echo "MariaDB on 127.0.0.1:$MARIADB_PORT, SQL Server stand-in on 127.0.0.1:$TDS_PORT"
+
+# --- SINTIA web service stand-in (stubs/Sintia), beside the SQL Server stand-in ---
+bash "$root/stubs/Sintia/start.sh"

@@ -10,3 +10,6 @@ for f in "$run/sqlserver.pid" "$run/mariadb/mysqld.pid"; do
   fi
   rm -f "$f"
 done
+
+# --- SINTIA web service stand-in (stubs/Sintia) ---
+bash "$here/../Sintia/stop.sh"

@@ -1,5 +1,9 @@
 using System;
 using System.Data.SqlClient;
+using Xunit;
+
+// The tests share one database and answer message boxes of their own thread: run them one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Fenrador.Tests
 {

@@ -1,10 +1,8 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
@@ -41,7 +39,7 @@ namespace Fenrador.Tests
         [Fact]
         public void AlAbrirMuestraTodoElStock()
         {
-            EnHiloDeVentanas(() =>
+            Ventanas.EnHiloDeVentanas(() =>
             {
                 using (frmMenu menu = AbrirMenu())
                 {
@@ -57,7 +55,7 @@ namespace Fenrador.Tests
         public void ExportarEscribeLaGrillaEnUnExcel()
         {
             string archivo = Path.Combine(Path.GetTempPath(), "ExportaTodo_" + Guid.NewGuid().ToString("N") + ".xlsx");
-            EnHiloDeVentanas(() =>
+            Ventanas.EnHiloDeVentanas(() =>
             {
                 frmMenu menu = AbrirMenu();
                 var dialogos = new System.Windows.Forms.Timer { Interval = 200 };
@@ -79,7 +77,7 @@ namespace Fenrador.Tests
             Form dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != menu && f.Modal);
             if (dialogo == null)
                 return;
-            List<Control> controles = Controles(dialogo).ToList();
+            List<Control> controles = Ventanas.Controles(dialogo).ToList();
             ComboBox nombre = controles.OfType<ComboBox>().FirstOrDefault(c => c.Text == "ReporteCompleto.xlsx");
             if (nombre != null)
                 nombre.Text = archivo;
@@ -104,39 +102,6 @@ namespace Fenrador.Tests
         private static GridView Vista(frmMenu menu)
         {
             return (GridView)menu.Controls.OfType<GridControl>().Single().MainView;
-        }
-
-        private static IEnumerable<Control> Controles(Control padre)
-        {
-            foreach (Control c in padre.Controls)
-            {
-                yield return c;
-                foreach (Control hijo in Controles(c))
-                    yield return hijo;
-            }
-        }
-
-        // Mono's WindowsFormsSynchronizationContext sends every await continuation to the first thread that made
-        // a control, so all forms live on one lasting thread; each call runs its body there and waits for it.
-        private static readonly BlockingCollection<Action> colaDeVentanas = new BlockingCollection<Action>();
-
-        static ExportaTodoTests()
-        {
-            var hilo = new Thread(() => { foreach (Action a in colaDeVentanas.GetConsumingEnumerable()) a(); }) { IsBackground = true };
-            hilo.SetApartmentState(ApartmentState.STA);
-            hilo.Start();
-        }
-
-        private static void EnHiloDeVentanas(Action cuerpo)
-        {
-            Exception error = null;
-            using (var hecho = new ManualResetEventSlim())
-            {
-                colaDeVentanas.Add(() => { try { cuerpo(); } catch (Exception e) { error = e; } finally { hecho.Set(); } });
-                hecho.Wait();
-            }
-            if (error != null)
-                ExceptionDispatchInfo.Capture(error).Throw();
         }
     }
 }

@@ -38,26 +38,6 @@ namespace Fenrador.Tests
             Db.Ejecutar("DELETE FROM CARATULA_DESPACHO WHERE DESPACHO = '" + Despacho + "'");
         }
 
-        // Runs the call and closes each MessageBox it shows, as the user would; returns their captions.
-        static List<string> Avisos(Action llamada)
-        {
-            var titulos = new List<string>();
-            using (var reloj = new Timer { Interval = 100 })
-            {
-                reloj.Tick += (s, e) =>
-                {
-                    foreach (Form dialogo in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        titulos.Add(dialogo.Text);
-                        dialogo.Close();
-                    }
-                };
-                reloj.Start();
-                llamada();
-            }
-            return titulos;
-        }
-
         static void GrabarProrroga()
         {
             Db.Ejecutar("INSERT INTO IDA4Prorroga (Despacho, Fecha_de_Vencimiento, Lapso_Prorroga, Fecha_de_Vencimiento_Prorroga) " +
@@ -80,7 +60,7 @@ namespace Fenrador.Tests
         [Fact]
         public void InsertarProrrogaLaGraba()
         {
-            var avisos = Avisos(() => Fecha.insertarProrroga(Despacho, Vencimiento, 90, Vencimiento.AddDays(90)));
+            var avisos = Ventanas.Avisos(() => Fecha.insertarProrroga(Despacho, Vencimiento, 90, Vencimiento.AddDays(90)));
 
             Assert.Equal(new[] { "Exito" }, avisos);
             Assert.Equal(90, Convert.ToInt32(Lapso()));
@@ -89,7 +69,7 @@ namespace Fenrador.Tests
         [Fact]
         public void InsertarProrrogaRechazaUnaFechaAnteriorAlVencimiento()
         {
-            var avisos = Avisos(() => Fecha.insertarProrroga(Despacho, Vencimiento, 90, Vencimiento.AddDays(-1)));
+            var avisos = Ventanas.Avisos(() => Fecha.insertarProrroga(Despacho, Vencimiento, 90, Vencimiento.AddDays(-1)));
 
             Assert.Equal(new[] { "Alerta" }, avisos);
             Assert.Null(Lapso());

@@ -28,8 +28,8 @@ namespace Fenrador.Tests
             Db.Ejecutar("DELETE FROM WELVIVO_INSUMOS WHERE CODIGO = '" + insumo + "'");
         }
 
-        // FrmInterno.TieneLNA(posicion) closing the message boxes it shows; returns the LNA alert label's text
-        private static string AlertaLNA(string posicion)
+        // FrmInterno.TieneLNA(posicion) on the open form, closing the message boxes it shows; returns whether the LNA alert shows
+        private static bool AlertaLNA(string posicion)
         {
             Type tipo = Type.GetType("Fenrador.Presentaciones.FrmInterno, Fenrador", true);
             const BindingFlags privado = BindingFlags.NonPublic | BindingFlags.Instance;
@@ -42,16 +42,17 @@ namespace Fenrador.Tests
                         dialogo.Close();
                 };
                 reloj.Start();
+                frm.Show();
                 ((Task)tipo.GetMethod("TieneLNA", privado).Invoke(frm, new object[] { posicion })).Wait();
-                return ((Label)tipo.GetField("lbl_LNA_Alerta", privado).GetValue(frm)).Text;
+                return ((Label)tipo.GetField("lbl_LNA_Alerta", privado).GetValue(frm)).Visible;
             }
         }
 
         [Fact]
         public void TieneLNAAvisaSoloLasPosicionesDeLaLista()
         {
-            Assert.Equal("(!) El producto se encuentra en LNA", AlertaLNA(posicionLNA));
-            Assert.Equal("", AlertaLNA(posicionLNA + "X"));
+            Assert.True(AlertaLNA(posicionLNA));
+            Assert.False(AlertaLNA(posicionLNA + "X"));
         }
 
         [Fact]

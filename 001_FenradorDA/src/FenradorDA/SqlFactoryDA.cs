@@ -28,5 +28,7 @@ namespace FenradorDA
         public static VersionSistemaDA getVersionSistemaDA(string connectionString) { return new VersionSistemaDA(connectionString); }
         public static CatalogoDA GetCatalogoDA(string connectionString) { return new CatalogoDA(connectionString); }
         public static WelvivoDA _getWelvivoDA(string connectionString) { return new WelvivoDA(connectionString); }
+        // las presentaciones vienen del servicio web del Sintia, no de la conexion
+        public static PresentacionDAWS GetPresentacionDAWS(string connectionString) { return new PresentacionDAWS(); }
     }
 }
