@@ -1,8 +1,6 @@
 USE RESPOSTOCK;
 
--- Libro de descargas: cada fila descarga CANTIDAD_EXPO de una linea de importacion (despacho, item, subitem, insumo)
--- contra una exportacion y deja la disponibilidad posterior en DISPONIBLE_*_STOCK; las filas de importaciones
--- cargadas por Excel abren la linea con CANTIDAD_EXPO 0. Todas las filas de una descarga comparten su codigo Excel.
+-- Libro de descargas: cada fila descarga CANTIDAD_EXPO de una linea de importacion y deja su disponible en DISPONIBLE_*_STOCK
 CREATE TABLE WELVIVO_STOCK (
   ID INT AUTO_INCREMENT PRIMARY KEY,
   IDN_DESPACHO VARCHAR(30) NULL,
@@ -285,13 +283,6 @@ SELECT IDN_DESPACHO, NUMERO_DE_ITEM, NRO_SUBITEM, CODIGO_DE_INSUMO, FECHA_OFICIA
 FROM WELVIVO_STOCK_VENCIDO;
 
 -- Una fila por descarga realizada
-CREATE VIEW V_CODIGOS_EXCEL_Y_FECHA_DESCARGA AS
-SELECT Codigo_de_identificacion_excel AS codigo_de_identificacion_excel, MAX(FECHA_DE_DESCARGA) AS FECHA_DESCARGA
-FROM WELVIVO_STOCK WHERE FECHA_DE_DESCARGA IS NOT NULL GROUP BY Codigo_de_identificacion_excel;
-
-CREATE VIEW v_DescargasRealizadas AS
-SELECT codigo_de_identificacion_excel, FECHA_DESCARGA AS FECHA_DE_DESCARGA FROM V_CODIGOS_EXCEL_Y_FECHA_DESCARGA;
-
 CREATE VIEW V_EXPORTACIONES_AND_CANTIDAD_EXPO AS
 SELECT EC_EXPO, EC_FECHA_OFICIALIZACION, CODIGO_DE_PRODUCTO, CAST(SUM(CANTIDAD_EXPO) AS DECIMAL(18,5)) AS CANTIDAD_EXPO
 FROM WELVIVO_STOCK WHERE EC_EXPO <> '' GROUP BY EC_EXPO, EC_FECHA_OFICIALIZACION, CODIGO_DE_PRODUCTO;

@@ -19,8 +19,7 @@ CREATE TABLE WELVIVO_PRODUCTOS (
   idPais_DESTINO INT NULL
 );
 
--- Relaciones insumo-producto (C.T.I.T.): CANTIDAD_PRODUCTO unidades del producto consumen CANTIDAD_INSUMO_CONJUNTO
--- del insumo, o de cada insumo del conjunto cuando CODIGO_CONJUNTO es el nombre de un conjunto
+-- Relaciones (C.T.I.T.): CANTIDAD_PRODUCTO del producto consumen CANTIDAD_INSUMO_CONJUNTO del insumo o de cada insumo del conjunto
 CREATE TABLE WELVIVO_RIPS (
   FILA INT AUTO_INCREMENT PRIMARY KEY,
   WELVIVO VARCHAR(50) NULL,

@@ -9,11 +9,10 @@ SELECT l.DESPACHO, l.NRO_ITEM, l.NRO_SUBITEM, l.CANTIDAD_ITEM, l.CANTIDAD_DESCAR
 FROM V_LINEAS_DESPACHO l LEFT JOIN WELVIVO_INSUMOS i ON i.CODIGO = l.CODIGO_DE_INSUMO
 WHERE l.DESTINACION LIKE 'I%';
 
--- Disponible actual de cada linea de importacion con saldo: la ultima fila del libro, o la aduana si aun no se descargo;
--- incluye las importaciones cargadas por Excel y excluye las de importadores dados de baja
+-- Lineas de importacion (aduana o Excel) con saldo: disponible de su ultima fila del libro o, sin descargas, el de la aduana
 CREATE VIEW V_ALLSTOCK_DESPACHOS AS
 SELECT * FROM (
-  SELECT m.FechaEstadoSALI AS Fecha_liberado, u.Codigo_de_identificacion_excel,
+  SELECT m.FechaEstadoSALI AS Fecha_liberado, COALESCE(u.Codigo_de_identificacion_excel, '') AS Codigo_de_identificacion_excel,
     COALESCE(u.RAZON_SOCIAL_PROVEEDOR, l.RAZON_SOCIAL_PROVEEDOR) AS RAZON_SOCIAL_PROVEEDOR, l.DESPACHO AS despacho,
     l.DECLARACION_A_CANCELAR AS declaracion_a_cancelar, l.COD_ADUANA AS cod_aduana, l.DESTINACION AS destinacion, u.DESCARGA AS descarga,
     l.NRO_ITEM AS nro_item, l.NRO_SUBITEM AS nro_subitem, l.CANTIDAD_ITEM AS cantidad_item,
@@ -42,7 +41,8 @@ SELECT * FROM (
     AND u.CODIGO_DE_INSUMO <=> l.CODIGO_DE_INSUMO
   LEFT JOIN DeclaracionMOA m ON m.NroDespacho = l.DESPACHO
   LEFT JOIN WELVIVO_INSUMOS i ON i.CODIGO = l.CODIGO_DE_INSUMO
-  WHERE NOT EXISTS (SELECT 1 FROM T_ImportadoresFenrador t WHERE t.Cuit_impo_expo = l.CUIT_IMPO_EXPO AND t.Baja = 1)
+  LEFT JOIN T_ImportadoresFenrador t ON t.Cuit_impo_expo = l.CUIT_IMPO_EXPO AND t.Baja = 1
+  WHERE t.Cuit_impo_expo IS NULL
 ) s
 WHERE disponible_item > 0 OR disponible_subitem > 0;
 

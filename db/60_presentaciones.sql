@@ -1,5 +1,15 @@
 USE RESPOSTOCK;
 
+-- Una fila por descarga, con la autorizacion/expediente/lote cargados a sus presentaciones
+CREATE VIEW V_CODIGOS_EXCEL_Y_FECHA_DESCARGA AS
+SELECT s.Codigo_de_identificacion_excel AS codigo_de_identificacion_excel, MAX(s.FECHA_DE_DESCARGA) AS FECHA_DESCARGA,
+  MAX(p.Autorizante) AS AUTORIZANTE, MAX(p.Expediente) AS EXPEDIENTE, MAX(p.Lote) AS LOTE
+FROM WELVIVO_STOCK s LEFT JOIN WELVIVO_PRESENTACIONES p ON p.Codigo_de_identificacion_excel = s.Codigo_de_identificacion_excel
+WHERE s.FECHA_DE_DESCARGA IS NOT NULL GROUP BY s.Codigo_de_identificacion_excel;
+
+CREATE VIEW v_DescargasRealizadas AS
+SELECT codigo_de_identificacion_excel, FECHA_DESCARGA AS FECHA_DE_DESCARGA FROM V_CODIGOS_EXCEL_Y_FECHA_DESCARGA;
+
 DELIMITER //
 
 -- Lineas de una descarga con la autorizacion/expediente/lote cargados (si los hay)
@@ -16,7 +26,7 @@ CREATE PROCEDURE get_Presentaciones_presentadas(IN p_codigoExcel VARCHAR(100))
 
 -- Graba (o reemplaza) la autorizacion de una linea de la descarga; la SIMI sale de la linea descargada
 CREATE PROCEDURE SP_INSERT_AUTORIZACIONES_EXPEDIENTES(IN p_CODIGOEXCEL VARCHAR(100), IN p_despacho VARCHAR(30),
-  IN p_item VARCHAR(4), IN p_subitem VARCHAR(4), IN p_insumo VARCHAR(50), IN p_cantidad DECIMAL(18,5), IN p_saldo DECIMAL(18,5),
+  IN p_item VARCHAR(10), IN p_subitem VARCHAR(10), IN p_insumo VARCHAR(50), IN p_cantidad DECIMAL(18,5), IN p_saldo DECIMAL(18,5),
   IN p_AUTORIZANTE VARCHAR(50), IN p_Expediente VARCHAR(50), IN p_LOTE VARCHAR(50), IN p_BLoqueado INT,
   IN p_Fecha_Registro DATETIME, IN p_Fecha_de_descarga DATETIME, IN p_Fecha_vencimiento_presentacion DATETIME)
   INSERT INTO WELVIVO_PRESENTACIONES (Codigo_de_identificacion_excel, IDN_DESPACHO, numero_de_item, nro_subitem, codigo_de_insumo,
@@ -31,12 +41,12 @@ CREATE PROCEDURE SP_INSERT_AUTORIZACIONES_EXPEDIENTES(IN p_CODIGOEXCEL VARCHAR(1
     Bloqueado = VALUES(Bloqueado), Fecha_Registro = VALUES(Fecha_Registro), Fecha_de_descarga = VALUES(Fecha_de_descarga) //
 
 CREATE PROCEDURE SP_DELETE_AUTORIZACIONES_EXPEDIENTES(IN p_CodigoExcel VARCHAR(100), IN p_despacho VARCHAR(30),
-  IN p_item VARCHAR(4), IN p_subitem VARCHAR(4))
+  IN p_item VARCHAR(10), IN p_subitem VARCHAR(10))
   DELETE FROM WELVIVO_PRESENTACIONES WHERE Codigo_de_identificacion_excel = p_CodigoExcel AND IDN_DESPACHO = p_despacho
     AND numero_de_item = p_item AND nro_subitem = p_subitem //
 
 -- Saldo que queda de la presentacion de una linea despues de afectarla en un interno del Sintia
-CREATE PROCEDURE SP_Actualizar_Presentaciones_Fenrador(IN p_idn_despacho VARCHAR(30), IN p_Item VARCHAR(4), IN p_Subitem VARCHAR(4),
+CREATE PROCEDURE SP_Actualizar_Presentaciones_Fenrador(IN p_idn_despacho VARCHAR(30), IN p_Item VARCHAR(10), IN p_Subitem VARCHAR(10),
   IN p_Saldo DECIMAL(18,5), IN p_Bloqueado INT)
   UPDATE WELVIVO_PRESENTACIONES SET Saldo = p_Saldo, Bloqueado = p_Bloqueado
   WHERE IDN_DESPACHO = p_idn_despacho AND numero_de_item = p_Item AND nro_subitem = p_Subitem //

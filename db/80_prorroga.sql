@@ -38,7 +38,7 @@ SELECT despacho AS DESPACHO, nro_item AS NRO_ITEM, nro_subitem AS NRO_SUBITEM, c
 FROM V_ALLSTOCK_DESPACHOS;
 
 -- Descargas (exportaciones) que consumieron un item de la importacion
-CREATE PROCEDURE retornarIC06_descargadas(IN p_despacho VARCHAR(30), IN p_item VARCHAR(4))
+CREATE PROCEDURE retornarIC06_descargadas(IN p_despacho VARCHAR(30), IN p_item VARCHAR(10))
   SELECT IDN_DESPACHO, NUMERO_DE_ITEM, NRO_SUBITEM, CODIGO_DE_INSUMO, EC_EXPO, EC_ITEM, EC_FECHA_OFICIALIZACION, CANTIDAD_EXPO,
     FECHA_DE_DESCARGA, Codigo_de_identificacion_excel
   FROM WELVIVO_STOCK

@@ -6,7 +6,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.XtraGrid.Views.Grid;
+using FenradorDA.Entidades;
 using Fenrador.WELVIVO;
+using Fenrador.WELVIVO.Excel;
 using Fenrador.WELVIVO.Insumos;
 using Fenrador.WELVIVO.Productos;
 using Fenrador.WELVIVO.Relacion;
@@ -15,13 +17,8 @@ using Xunit;
 
 namespace Fenrador.Tests
 {
-    // Forms on screen: no other class may close them (or have its dialogs answered) meanwhile.
-    [CollectionDefinition("Catalogo", DisableParallelization = true)]
-    public class CatalogoColeccion { }
-
     // The WELVIVO catalog (frmCatalogos and the screens it opens), worked as the user does: fields set, handlers
     // called, and each modal dialog they open (file, picker, MessageBox) answered by a timer. Codes start with CAT-.
-    [Collection("Catalogo")]
     public class CatalogoTests : IDisposable
     {
         public CatalogoTests()
@@ -45,11 +42,16 @@ namespace Fenrador.Tests
 
         static T Campo<T>(object objeto, string campo)
         {
-            return (T)objeto.GetType().GetField(campo, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(objeto);
+            for (Type tipo = objeto.GetType(); ; tipo = tipo.BaseType)
+            {
+                FieldInfo f = tipo.GetField(campo, BindingFlags.Instance | BindingFlags.NonPublic);
+                if (f != null)
+                    return (T)f.GetValue(objeto);
+            }
         }
 
-        // Runs the call (on the forms' thread) while a timer answers the modal dialogs it opens: a file dialog gets `archivo`, a form of the
-        // program is worked by `formulario`, a MessageBox is answered Yes. Returns the MessageBox captions.
+        // On the forms' thread: runs the call while a timer answers the modal dialogs it opens: a file dialog gets
+        // `archivo`, a form of the program is worked by `formulario`, a MessageBox is answered Yes. Returns their captions.
         static List<string> Dialogos(Action llamada, string archivo = null, Action<Form> formulario = null)
         {
             var titulos = new List<string>();
@@ -66,7 +68,7 @@ namespace Fenrador.Tests
                         }
                         else if (dialogo.GetType().DeclaringType == typeof(CommonDialog))
                         {
-                            object archivos = dialogo.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogo);
+                            object archivos = Campo<object>(dialogo, "owner");
                             Campo<ComboBox>(archivos, "fileNameComboBox").Text = archivo;
                             Campo<Button>(archivos, "openSaveButton").PerformClick();
                         }
@@ -80,9 +82,14 @@ namespace Fenrador.Tests
             return titulos;
         }
 
-        // "Buscar Excel" on a sheet with `filas` and no titles; F1 on each column names it with the picker, choosing
-        // `campos[i]` by typing it in the picker's search box; F11 processes the sheet. Returns the last captions.
-        static List<string> CargarExcel(Form frm, object[][] filas, params string[] campos)
+        static List<string> Tecla(Form frm, Keys tecla, Action<Form> formulario = null)
+        {
+            return Dialogos(() => Llamar(frm, frm.Name + "_KeyDown", frm, new KeyEventArgs(tecla)), null, formulario);
+        }
+
+        // "Buscar Excel" on a sheet with `filas` and no titles, then F1 on each column names it with the picker,
+        // choosing `campos[i]` by typing it in the picker's search box.
+        static void CargarExcel(Form frm, object[][] filas, params string[] campos)
         {
             string archivo = Path.Combine(Path.GetTempPath(), "catalogo-" + Guid.NewGuid() + ".xlsx");
             using (var libro = new XLWorkbook())
@@ -95,19 +102,19 @@ namespace Fenrador.Tests
             }
             frm.Show();
             Dialogos(() => Llamar(frm, "btn_BuscarExcel_ItemClick", null, null), archivo);
+            File.Delete(archivo);
             var grilla = Campo<DataGridView>(frm, "DGV_Excel");
             for (int i = 0; i < campos.Length; i++)
             {
                 grilla.ClearSelection();
                 grilla.Columns[i].Selected = true;
                 string campo = campos[i];
-                Dialogos(() => Llamar(frm, frm.Name + "_KeyDown", frm, new KeyEventArgs(Keys.F1)), formulario: selector =>
+                Tecla(frm, Keys.F1, selector =>
                 {
                     Campo<TextBox>(selector, "txtBuscarCampo").Text = campo;
                     Llamar(selector, "cmdAceptar_Click", null, EventArgs.Empty);
                 });
             }
-            return Dialogos(() => Llamar(frm, frm.Name + "_KeyDown", frm, new KeyEventArgs(Keys.F11)));
         }
 
         static void Relacion(string welvivo, string relacion)
@@ -178,10 +185,10 @@ namespace Fenrador.Tests
             {
                 using (var frm = new frmCargarInsumosConExcel())
                 {
-                    var avisos = CargarExcel(frm, new[] { new object[] { "CAT-I3", "Tinta", "3215.11.00", "1,25" } },
+                    CargarExcel(frm, new[] { new object[] { "CAT-I3", "Tinta", "3215.11.00", "1,25" } },
                         "Codigo de Insumo", "Descripcion", "NCM", "Valor CIF");
 
-                    Assert.Equal(new[] { "Fin del proceso" }, avisos);
+                    Assert.Equal(new[] { "Fin del proceso" }, Tecla(frm, Keys.F11));
                 }
                 Assert.Equal(1.25m, Db.Escalar("SELECT VALOR_CIF FROM WELVIVO_INSUMOS WHERE CODIGO = 'CAT-I3' AND NCM = '3215.11.00'"));
             });
@@ -194,13 +201,13 @@ namespace Fenrador.Tests
             {
                 using (var frm = new frmCargarProductosConExcel())
                 {
-                    var avisos = CargarExcel(frm, new[] {
+                    CargarExcel(frm, new[] {
                         new object[] { "CAT-P3", "Bolsa chica", "3923.21.90", 12.5, 203 },
                         new object[] { "CAT-P4", "Bolsa grande", "3923.21.90", 20, 203 },
                         new object[] { "CAT-P3", "Bolsa chica", "3923.21.90", 12.5, 203 } },
                         "Codigo de Producto", "Descripcion", "NCM", "Valor FOB", "Pais de Destino");
 
-                    Assert.Equal(new[] { "Fin del proceso" }, avisos);
+                    Assert.Equal(new[] { "Fin del proceso" }, Tecla(frm, Keys.F11));
                 }
                 Assert.Equal(2, Convert.ToInt32(Db.Escalar("SELECT COUNT(*) FROM WELVIVO_PRODUCTOS WHERE CODIGO LIKE 'CAT-P%' AND idPais_DESTINO = 203")));
                 Assert.Equal(12.5m, Db.Escalar("SELECT VALOR_FOB FROM WELVIVO_PRODUCTOS WHERE CODIGO = 'CAT-P3'"));
@@ -214,15 +221,36 @@ namespace Fenrador.Tests
             {
                 using (var frm = new frmCargarCTITconExcel())
                 {
-                    var avisos = CargarExcel(frm, new[] { new object[] { "CAT-W2", "CAT-R2", "CAT-I2", 1.5, "CAT-P2", 10, 7, new DateTime(2025, 3, 1) } },
+                    CargarExcel(frm, new[] { new object[] { "CAT-W2", "CAT-R2", "CAT-I2", 1.5, "CAT-P2", 10, 7, new DateTime(2025, 3, 1) } },
                         "WELVIVO", "Codigo de Relacion", "Codigo de Insumo", "Cantidad de Insumo", "Codigo de Producto", "Cantidad de Producto",
                         "Unidad de Medida del Producto", "Fecha de Emision");
 
-                    Assert.Equal(new[] { "Fin del proceso" }, avisos);
+                    Assert.Equal(new[] { "Fin del proceso" }, Tecla(frm, Keys.F11));
                 }
                 Assert.Equal(1.5m, Db.Escalar("SELECT CANTIDAD_INSUMO_CONJUNTO FROM WELVIVO_RIPS WHERE WELVIVO = 'CAT-W2' AND CODIGO_RELACION = 'CAT-R2' " +
                     "AND CODIGO_INSUMO = 'CAT-I2' AND CODIGO_PRODUCTO = 'CAT-P2' AND CANTIDAD_PRODUCTO = 10 AND ID_UNIDAD_DE_MEDIDA_PRODUCTO = 7"));
                 Assert.Equal(new DateTime(2025, 3, 1), Db.Escalar("SELECT FECHA_DE_EMISION FROM WELVIVO_RIPS WHERE WELVIVO = 'CAT-W2'"));
+            });
+        }
+
+        [Fact]
+        public void FrmWelvivoByExcelMainEnsamblaElWelvivoDeLasColumnasQueNombraSuSelector()
+        {
+            Db.Ejecutar("INSERT INTO WELVIVO_INSUMOS (CODIGO, DESCRIPCION) VALUES ('CAT-I5', 'Hilo')");
+            Ventanas.EnHiloDeVentanas(() =>
+            {
+                using (var frm = new frmWelvivoByExcelMain())
+                {
+                    CargarExcel(frm, new[] {
+                        new object[] { "CAT-P5", "Remera", "6109.10.00", 8, 203 },
+                        new object[] { "CAT-P5", "Remera", "6109.10.00", 8, 203 },
+                        new object[] { "CAT-P6", "Buzo", "6110.20.00", 15, 203 } },
+                        "Ensamblar: Codigo", "Ensamblar: Descripcion", "Ensamblar: NCM", "Ensamblar: Valor FOB", "Ensamblar: Pais");
+                    List<Welvivo> borrador = null;
+                    Tecla(frm, Keys.F11, ver => { borrador = Campo<List<Welvivo>>(ver, "_listWELVIVO"); ver.Close(); });
+
+                    Assert.Equal(new[] { "CAT-P5 2", "CAT-P6 1" }, borrador.Select(w => w.Codigo_producto + " " + w.Cantidad_producto));
+                }
             });
         }
 
@@ -238,6 +266,7 @@ namespace Fenrador.Tests
                 {
                     frm.Show();
                     var grilla = Campo<DataGridView>(frm, "dgv_WELVIVO");
+                    grilla.Rows.Add("CAT-W3");
                     foreach (var elegido in new[] { Tuple.Create(3, "CAT-I4"), Tuple.Create(6, "CAT-P4"), Tuple.Create(8, "9901") })
                     {
                         grilla.CurrentCell = grilla[elegido.Item1, 0];
@@ -308,6 +337,7 @@ namespace Fenrador.Tests
                     var fila = hoja.RowsUsed().Single(r => r.Cell(1).GetString() == "CAT-W8");
                     Assert.Equal(new[] { "CAT-R10", "CAT-P9", "1", "CAT-I9", "2" }, new[] { 2, 4, 5, 6, 7 }.Select(c => fila.Cell(c).GetString()));
                 }
+                File.Delete(archivo);
             });
         }
     }

@@ -33,19 +33,25 @@ namespace Fenrador.Tests
         {
             Type tipo = Type.GetType("Fenrador.Presentaciones.FrmInterno, Fenrador", true);
             const BindingFlags privado = BindingFlags.NonPublic | BindingFlags.Instance;
-            using (var frm = (Form)Activator.CreateInstance(tipo))
-            using (var reloj = new Timer { Interval = 100 })
+            return Ventanas.EnHiloDeVentanas(() =>
             {
-                reloj.Tick += (s, e) =>
+                using (var frm = (Form)Activator.CreateInstance(tipo))
+                using (var reloj = new Timer { Interval = 100 })
                 {
-                    foreach (Form dialogo in Application.OpenForms.Cast<Form>().Where(f => f != frm).ToList())
-                        dialogo.Close();
-                };
-                reloj.Start();
-                frm.Show();
-                ((Task)tipo.GetMethod("TieneLNA", privado).Invoke(frm, new object[] { posicion })).Wait();
-                return ((Label)tipo.GetField("lbl_LNA_Alerta", privado).GetValue(frm)).Visible;
-            }
+                    reloj.Tick += (s, e) =>
+                    {
+                        foreach (Form dialogo in Application.OpenForms.Cast<Form>().Where(f => f != frm).ToList())
+                            dialogo.Close();
+                    };
+                    reloj.Start();
+                    frm.Show();
+                    var consulta = (Task)tipo.GetMethod("TieneLNA", privado).Invoke(frm, new object[] { posicion });
+                    while (!consulta.IsCompleted)
+                        Application.DoEvents();
+                    consulta.Wait();
+                    return ((Label)tipo.GetField("lbl_LNA_Alerta", privado).GetValue(frm)).Visible;
+                }
+            });
         }
 
         [Fact]

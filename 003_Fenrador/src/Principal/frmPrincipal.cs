@@ -70,17 +70,17 @@ namespace Fenrador
 
         private void btn_welvivo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            //PENDIENTE new WELVIVO.frmCatalogos().Show();
+            new WELVIVO.frmCatalogos().Show();
         }
 
         private void btn_GestionarStock_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            //PENDIENTE new Stock.DescargaAutomatica.frmDescargarStockAutomaticamente().Show();
+            new Stock.DescargaAutomatica.frmDescargarStockAutomaticamente().Show();
         }
 
         private void btn_anexos_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            //PENDIENTE new Anexos.frmAnexosMain().Show();
+            new Anexos.frmAnexosMain().Show();
         }
 
         private void btn_ModuloDeControl_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -90,7 +90,7 @@ namespace Fenrador
 
         private void btn_CalcularBeneficio_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            //PENDIENTE new Fenrador.Beneficio.frmGestionarBeneficios().Show();
+            new Fenrador.Beneficio.frmGestionarBeneficios().Show();
         }
 
         private void btn_backup_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
