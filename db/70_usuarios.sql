@@ -33,6 +33,7 @@ CREATE TABLE version (
   versionBD VARCHAR(50) NULL,
   observaciones VARCHAR(255) NULL
 );
+INSERT INTO version (versionSistema, versionBD, observaciones) VALUES ('4.2.0', '-', 'Instalacion');
 
 -- Configuracion general: una fila, columnas con los nombres de FenradorDA.Entidades.Configuracion
 CREATE TABLE CONFIGURACION_FENRADOR (

@@ -17,6 +17,7 @@ namespace Fenrador.Tests
 
         public SintiaTests()
         {
+            LeerDataAccess.Connection = Db.Conexion;
             Db.Ejecutar("INSERT INTO [Alpha2000].dbo.lnaposicionesres5 (posicion) VALUES ('" + posicionLNA + "')");
             Db.Ejecutar("INSERT INTO WELVIVO_INSUMOS (CODIGO, NCM) VALUES ('" + insumo + "', '" + posicionLNA + "')");
         }

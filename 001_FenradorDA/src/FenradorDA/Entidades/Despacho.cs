@@ -29,7 +29,8 @@ namespace FenradorDA.Entidades
         public decimal Cantidad_insumo { get; set; }
         public decimal Cantidad_producto { get; set; }
         public decimal Monto_fob { get; set; }
-        public bool Desbloquear { get; set; }
+        // frmDesbloquearAnexos desbloquea las filas marcadas y oculta la columna: todas vienen marcadas (DespachosDA la apaga)
+        public bool Desbloquear { get; set; } = true;
         public DateTime Fecha_de_oficializacion { get; set; }
         public DateTime Fecha_de_descarga { get; set; }
         public DateTime Fecha_De_cumplido { get; set; }

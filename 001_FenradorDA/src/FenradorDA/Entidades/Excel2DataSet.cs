@@ -31,6 +31,7 @@ namespace FenradorDA.Entidades
                     tabla.Rows.Add(fila);
                 }
             }
+            dataSet.AcceptChanges(); // filas sin cambios, como las deja un DataAdapter: Delete() las marca y el recorrido sigue
             return dataSet;
         }
     }

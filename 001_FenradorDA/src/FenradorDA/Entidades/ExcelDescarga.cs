@@ -14,10 +14,10 @@ namespace FenradorDA.Entidades
         public string EC1 { get; set; }
         public int Ec_item { get; set; }
         public decimal Monto_fob { get; set; }
-        public DateTime Fecha_oficializacion { get; set; }
-        public DateTime Fecha_cumplido { get; set; }
+        public DateTime? Fecha_oficializacion { get; set; }
+        public DateTime? Fecha_cumplido { get; set; }
         public bool Procesado { get; set; }
-        public bool Procesar_usuario { get; set; }
+        public bool Procesar_usuario { get; set; } = true;
         public bool ProvieneDeTablaWelvivo_stock_Pendiente { get; set; }
         public string Codigo_de_producto { get; set; }
         public string Descripcion_producto { get; set; }

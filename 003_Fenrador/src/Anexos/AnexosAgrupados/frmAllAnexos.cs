@@ -100,6 +100,7 @@ namespace Fenrador.Anexos.AnexosAgrupados
                 rv_AllAnexos.LocalReport.DataSources.Clear();
                 if (gridViewDespacho.SelectedRowsCount > 0)
                 {
+                    if (!generarPDFautomaticamente) anexo = (Despacho)gridViewDespacho.GetRow(gridViewDespacho.FocusedRowHandle);
                     Utils.AgregarParametroReporte(this.rv_AllAnexos, "suscriptor", perfil.descripcion);
                     Utils.AgregarParametroReporte(this.rv_AllAnexos, "empresa", perfil.empresa);
                     Utils.AgregarParametroReporte(this.rv_AllAnexos, "cuit", perfil.CUIT);

@@ -312,6 +312,7 @@ namespace Fenrador.Presentaciones
                             };
                             resta.ID = listArticulosCargados.Count + 1;
                             listArticulosCargados.Add(resta);
+                            listaUtilizada.ForEach(p => p.articuloDescargado = resta);
                             var checkArticulo = new Articulo()
                             {
                                 IdCatalogo = idCatalogo,
@@ -383,6 +384,7 @@ namespace Fenrador.Presentaciones
                             };
                             checkArticulo.ID = listArticulosCargados.Count + 1;
                             listArticulosCargados.Add(checkArticulo);
+                            listaUtilizada.ForEach(p => p.articuloDescargado = checkArticulo);
                         }
                     }
                     else

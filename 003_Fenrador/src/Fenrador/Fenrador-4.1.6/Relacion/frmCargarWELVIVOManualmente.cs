@@ -90,7 +90,7 @@ namespace Fenrador.WELVIVO.Relacion
         {
             if (dgv_WELVIVO.RowCount > 1)
             {
-                if (dateTimePicker1.Value == DateTime.Now)
+                if (dateTimePicker1.Value <= DateTime.Now)
                 {
 
                     DataTable dt = new DataTable();
