@@ -55,6 +55,7 @@ namespace Fenrador.Tests
         static List<string> Dialogos(Action llamada, string archivo = null, Action<Form> formulario = null)
         {
             var titulos = new List<string>();
+            DateTime? visto = null;
             using (var reloj = new Timer { Interval = 100 })
             {
                 reloj.Tick += (s, e) =>
@@ -68,6 +69,11 @@ namespace Fenrador.Tests
                         }
                         else if (dialogo.GetType().DeclaringType == typeof(CommonDialog))
                         {
+                            // Mono's dialog needs a moment after it shows a folder before it takes a click
+                            visto = visto ?? DateTime.Now;
+                            if (DateTime.Now < visto.Value.AddSeconds(2))
+                                continue;
+                            visto = null;
                             object archivos = Campo<object>(dialogo, "owner");
                             Campo<ComboBox>(archivos, "fileNameComboBox").Text = archivo;
                             Campo<Button>(archivos, "openSaveButton").PerformClick();
