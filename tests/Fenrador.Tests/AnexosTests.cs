@@ -31,7 +31,6 @@ namespace Fenrador.Tests
         private readonly int pais;
         private readonly List<string> archivos = new List<string>();
         private readonly List<string> avisos = new List<string>();
-        private readonly List<string> claves = new List<string>();
 
         public AnexosTests()
         {
@@ -71,8 +70,6 @@ namespace Fenrador.Tests
             Db.Ejecutar("DELETE FROM PERFILES_FENRADOR WHERE EMPRESA = '" + empresa + "'");
             foreach (string archivo in archivos)
                 if (Directory.Exists(archivo)) Directory.Delete(archivo, true); else File.Delete(archivo);
-            foreach (string clave in claves)
-                Ajustes().Remove(clave);
         }
 
         // "1 1 1" when the three annexes of the item are marked printed, "0 0 0" when none
@@ -120,11 +117,10 @@ namespace Fenrador.Tests
             string personal = Environment.GetFolderPath(Environment.SpecialFolder.Personal), dia = hoy.Year + "_" + hoy.Month + "_" + hoy.Day;
             string carpeta = Path.Combine(personal, "anexos_" + dia, empresa);
             // UnirPDF names that folder with Windows separators: on this platform that is one other directory, which the test makes
-            string unida = personal + "\\anexos_" + dia + "\\" + empresa, servidor = Archivo("");
+            string unida = personal + "\\anexos_" + dia + "\\" + empresa, servidor = ConfigurationManager.AppSettings["RutaServer"];
             string copia = servidor + "\\anexos_" + hoy.ToShortDateString().Replace("/", "_") + "\\" + empresa;
             Directory.CreateDirectory(unida);
             archivos.AddRange(new[] { carpeta, unida, copia });
-            Ajuste("RutaServer", servidor);
             Usar(() =>
             {
                 var anexos = new frmAllAnexos(empresa, new List<string> { descarga });
@@ -216,10 +212,6 @@ namespace Fenrador.Tests
         [Fact]
         public void AnexoCincoArmaLaPlanillaConLasLineasElegidas()
         {
-            Ajuste("empresa", "0");
-            Ajuste("cuit", "20111111112");
-            Ajuste("suscriptor", "Suscriptor V");
-            Ajuste("RutaLogo", "");
             string planilla = null;
             Usar(() =>
             {
@@ -242,7 +234,7 @@ namespace Fenrador.Tests
             });
 
             Assert.Equal(new[] { "Listo: Cargado", "Info: Ya fue seleccionado" }, avisos);
-            foreach (string dato in new[] { "suscriptor: Suscriptor V", "DatosAnexoV (1)", "073", "EC3" + id, "PAIS" + id, "Insumo " + id })
+            foreach (string dato in new[] { "DatosAnexoV (1)", "073", "EC3" + id, "PAIS" + id, "Insumo " + id })
                 Assert.Contains(dato, planilla);
         }
 
@@ -371,20 +363,6 @@ namespace Fenrador.Tests
         }
 
         // ---- helpers ----
-
-        // The program's App.config has these keys, the test host's has not: they go into the configuration Mono keeps
-        // loaded, from which ConfigurationManager.AppSettings is made on each call.
-        private static KeyValueConfigurationCollection Ajustes()
-        {
-            object sistema = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            return ((Configuration)sistema.GetType().GetProperty("Configuration", Miembros).GetValue(sistema)).AppSettings.Settings;
-        }
-
-        private void Ajuste(string clave, string valor)
-        {
-            Ajustes().Add(clave, valor);
-            claves.Add(clave);
-        }
 
         // what the report viewer shows
         private static string Visor(Form ventana)

@@ -122,9 +122,10 @@ namespace Fenrador.Tests
         public void ActualizarGuardaLaVersionPublicadaSiEsOtra()
         {
             Db.Ejecutar("INSERT INTO version (versionSistema, versionBD, observaciones) VALUES ('1.0." + id + "', '-', '-')");
+            // the update server of the program's App.config (UrlActualizacion), served by the test
+            var url = new Uri(ConfigurationManager.AppSettings["UrlActualizacion"]);
             var servidor = new HttpListener();
-            int puerto = PuertoLibre();
-            servidor.Prefixes.Add("http://127.0.0.1:" + puerto + "/");
+            servidor.Prefixes.Add(url.GetLeftPart(UriPartial.Authority) + "/");
             servidor.Start();
             servidor.BeginGetContext(r =>
             {
@@ -133,10 +134,6 @@ namespace Fenrador.Tests
                 pedido.Response.OutputStream.Write(texto, 0, texto.Length);
                 pedido.Response.Close();
             }, null);
-            // the key of the program's App.config, added to the test host's configuration as mono keeps it loaded
-            object sistema = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            KeyValueConfigurationCollection claves = ((Configuration)sistema.GetType().GetProperty("Configuration", Miembros).GetValue(sistema)).AppSettings.Settings;
-            claves.Add("UrlActualizacion", "http://127.0.0.1:" + puerto + "/sistemas/FENRADOR/version.txt");
             List<string> avisos;
             try
             {
@@ -148,7 +145,6 @@ namespace Fenrador.Tests
             }
             finally
             {
-                claves.Remove("UrlActualizacion");
                 servidor.Close();
             }
             Assert.StartsWith("Nueva versión disponible", avisos[0]);
@@ -486,15 +482,6 @@ namespace Fenrador.Tests
         private static int Fila(GridView vista, string columna, string valor)
         {
             return Enumerable.Range(0, vista.RowCount).Single(i => Convert.ToString(vista.GetRowCellValue(i, columna)) == valor);
-        }
-
-        private static int PuertoLibre()
-        {
-            var oyente = new TcpListener(IPAddress.Loopback, 0);
-            oyente.Start();
-            int puerto = ((IPEndPoint)oyente.LocalEndpoint).Port;
-            oyente.Stop();
-            return puerto;
         }
 
         private const BindingFlags Miembros = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
