@@ -39,7 +39,8 @@ namespace FenradorDA.Entidades
             Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             KeyValueConfigurationCollection settings = config.AppSettings.Settings;
             settings[Clave].Value = Valor;
-            config.Save(ConfigurationSaveMode.Modified);
+            // Full: Mono writes an empty value as <add key="x" />, which it then reads back as null
+            config.Save(ConfigurationSaveMode.Full);
             ConfigurationManager.RefreshSection(config.AppSettings.SectionInformation.Name);
         }
 
