@@ -10,24 +10,13 @@ using DevExpress.XtraGrid.Views.Grid;
 using ExportaTodo;
 using FenradorDA.Entidades;
 using Xunit;
-using Xunit.Abstractions;
-
-[assembly: TestCollectionOrderer("Fenrador.Tests.ExportaTodoAlFinal", "Fenrador.Tests")]
 
 namespace Fenrador.Tests
 {
     // frmMenu's "No" answer after exporting calls Application.Exit, which closes every open form and every message box
-    // shown after it on the forms' thread: this collection runs alone, and last.
+    // shown after it on the forms' thread: this collection runs alone, and last (Orden in Db.cs).
     [CollectionDefinition("ExportaTodo", DisableParallelization = true)]
     public class ExportaTodoColeccion { }
-
-    public class ExportaTodoAlFinal : ITestCollectionOrderer
-    {
-        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> colecciones)
-        {
-            return colecciones.OrderBy(c => c.DisplayName == "ExportaTodo" ? 1 : 0);
-        }
-    }
 
     // ExportaTodo.exe "<conexion>": frmMenu lists the whole WELVIVO_STOCK and exports it to Excel.
     [Collection("ExportaTodo")]
