@@ -110,7 +110,7 @@ namespace Fenrador.Tests
             Assert.Equal("0 0 0", Impreso("0002"));
         }
 
-        [Fact(Skip = "Order-dependent under Mono: once an earlier test has saved the settings, the test host reads them back empty; passes alone (open work, issue 2)")]
+        [Fact]
         public void GenerarTodosExportaCadaPresentacionYLasUneEnUnPdf()
         {
             DateTime hoy = DateTime.Now;
@@ -209,7 +209,7 @@ namespace Fenrador.Tests
             Assert.Equal("0 0 0", Impreso("0001"));
         }
 
-        [Fact(Skip = "Order-dependent under Mono: once an earlier test has saved the settings, the test host reads them back empty; passes alone (open work, issue 2)")]
+        [Fact]
         public void AnexoCincoArmaLaPlanillaConLasLineasElegidas()
         {
             string planilla = null;

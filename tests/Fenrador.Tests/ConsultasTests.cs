@@ -118,7 +118,7 @@ namespace Fenrador.Tests
             Assert.Contains(copia, f => f.EndsWith("_welvivo_stock.txt", StringComparison.OrdinalIgnoreCase));
         }
 
-        [Fact(Skip = "Order-dependent under Mono: once an earlier test has saved the settings, the test host reads them back empty; passes alone (open work, issue 2)")]
+        [Fact]
         public void ActualizarGuardaLaVersionPublicadaSiEsOtra()
         {
             Db.Ejecutar("INSERT INTO version (versionSistema, versionBD, observaciones) VALUES ('1.0." + id + "', '-', '-')");

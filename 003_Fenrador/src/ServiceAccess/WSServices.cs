@@ -10,7 +10,7 @@ namespace Fenrador.ServiceAccess.WSSintiaTest
     {
         public WSSintia()
         {
-            this.Url = ConfigurationManager.AppSettings["UrlServicioSintia"] ?? "http://127.0.0.1:8095/WSServices.asmx";
+            this.Url = ConfigurationManager.AppSettings["UrlServicioSintia"];
         }
 
         [SoapDocumentMethod("http://tempuri.org/ExisteProductoEnListaDeRestriccion")]

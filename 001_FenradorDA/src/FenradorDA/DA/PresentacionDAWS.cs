@@ -14,7 +14,7 @@ namespace FenradorDA.DA
     {
         public PresentacionDAWS()
         {
-            this.Url = ConfigurationManager.AppSettings["UrlServicioSintia"] ?? "http://127.0.0.1:8095/WSServices.asmx";
+            this.Url = ConfigurationManager.AppSettings["UrlServicioSintia"];
         }
 
         // Presentaciones no bloqueadas y con saldo, para afectar en la recepcion de articulos
