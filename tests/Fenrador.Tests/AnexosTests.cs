@@ -4,8 +4,6 @@ using System.Configuration;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -19,6 +17,7 @@ using Fenrador.Anexos.AnexosAgrupados;
 using Fenrador.Anexos.Autorizaciones;
 using iTextSharp.text.pdf;
 using Xunit;
+using static Fenrador.Tests.Ventanas;
 
 namespace Fenrador.Tests
 {
@@ -443,62 +442,20 @@ namespace Fenrador.Tests
         private void Usar(Action llamada, string archivo = null, Action<Form> otra = null)
         {
             avisos.Clear();
-            Exception fallo = null;
-            Ventanas.EnHiloDeVentanas(() =>
+            Atender(llamada, ventana =>
             {
-                var vistas = Application.OpenForms.Cast<Form>().ToList();
-                using (var reloj = new System.Windows.Forms.Timer { Interval = 100 })
+                if (EsMensaje(ventana))
                 {
-                    reloj.Tick += (s, e) =>
-                    {
-                        Form ventana = Application.OpenForms.Cast<Form>().LastOrDefault(f => !vistas.Contains(f) && f.Visible);
-                        if (ventana == null)
-                            return;
-                        vistas.Add(ventana);
-                        try
-                        {
-                            if (ventana.GetType().DeclaringType == typeof(MessageBox))
-                            {
-                                avisos.Add(ventana.Text + ": " + Leer(ventana, "msgbox_text"));
-                                ventana.DialogResult = ventana.Text == "Proceso Finalizado" ? DialogResult.No : DialogResult.Yes;
-                            }
-                            else if (ventana.GetType().DeclaringType == typeof(CommonDialog) && Leer(ventana, "owner") is FileDialog dialogo)
-                            {
-                                ((ComboBox)Leer(dialogo, "fileNameComboBox")).Text = archivo;
-                                ((Button)Leer(dialogo, "openSaveButton")).PerformClick();
-                            }
-                            else if (ventana.GetType().DeclaringType == typeof(CommonDialog))
-                                ventana.Close(); // the print dialog: no printer here
-                            else
-                                otra?.Invoke(ventana);
-                        }
-                        catch (Exception error) { fallo = fallo ?? error; ventana.Close(); }
-                    };
-                    reloj.Start();
-                    llamada();
+                    avisos.Add(ventana.Text + ": " + Leer(ventana, "msgbox_text"));
+                    ventana.DialogResult = ventana.Text == "Proceso Finalizado" ? DialogResult.No : DialogResult.Yes;
                 }
+                else if (DialogoDeArchivo(ventana, archivo))
+                    return;
+                else if (ventana.GetType().DeclaringType == typeof(CommonDialog))
+                    ventana.Close(); // the print dialog: no printer here
+                else
+                    otra?.Invoke(ventana);
             });
-            if (fallo != null)
-                ExceptionDispatchInfo.Capture(fallo).Throw();
-        }
-
-        private const BindingFlags Miembros = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
-        private static object Invocar(object objeto, string metodo, params object[] argumentos)
-        {
-            try { return objeto.GetType().GetMethod(metodo, Miembros).Invoke(objeto, argumentos); }
-            catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
-        }
-
-        private static object Leer(object objeto, string campo)
-        {
-            for (Type tipo = objeto.GetType(); tipo != null; tipo = tipo.BaseType)
-            {
-                FieldInfo f = tipo.GetField(campo, Miembros | BindingFlags.DeclaredOnly);
-                if (f != null)
-                    return f.GetValue(objeto);
-            }
-            throw new MissingFieldException(objeto.GetType().Name, campo);
         }
     }
 }

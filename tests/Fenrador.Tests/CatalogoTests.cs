@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.XtraGrid.Views.Grid;
@@ -14,6 +13,7 @@ using Fenrador.WELVIVO.Productos;
 using Fenrador.WELVIVO.Relacion;
 using Fenrador.WELVIVO.Relacion.EliminarRelacion;
 using Xunit;
+using static Fenrador.Tests.Ventanas;
 
 namespace Fenrador.Tests
 {
@@ -35,62 +35,29 @@ namespace Fenrador.Tests
             Db.Ejecutar("DELETE FROM unidades WHERE id = 9901");
         }
 
-        static object Llamar(object objeto, string metodo, params object[] argumentos)
-        {
-            return objeto.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objeto, argumentos);
-        }
-
-        static T Campo<T>(object objeto, string campo)
-        {
-            for (Type tipo = objeto.GetType(); ; tipo = tipo.BaseType)
-            {
-                FieldInfo f = tipo.GetField(campo, BindingFlags.Instance | BindingFlags.NonPublic);
-                if (f != null)
-                    return (T)f.GetValue(objeto);
-            }
-        }
-
         // On the forms' thread: runs the call while a timer answers the modal dialogs it opens: a file dialog gets
         // `archivo`, a form of the program is worked by `formulario`, a MessageBox is answered Yes. Returns their captions.
         static List<string> Dialogos(Action llamada, string archivo = null, Action<Form> formulario = null)
         {
             var titulos = new List<string>();
-            DateTime? visto = null;
-            using (var reloj = new Timer { Interval = 100 })
+            Atender(llamada, dialogo =>
             {
-                reloj.Tick += (s, e) =>
+                if (!dialogo.Modal)
+                    return;
+                if (EsMensaje(dialogo))
                 {
-                    foreach (Form dialogo in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
-                    {
-                        if (dialogo.GetType().DeclaringType == typeof(MessageBox))
-                        {
-                            titulos.Add(dialogo.Text);
-                            dialogo.DialogResult = DialogResult.Yes;
-                        }
-                        else if (dialogo.GetType().DeclaringType == typeof(CommonDialog))
-                        {
-                            // Mono's dialog needs a moment after it shows a folder before it takes a click
-                            visto = visto ?? DateTime.Now;
-                            if (DateTime.Now < visto.Value.AddSeconds(2))
-                                continue;
-                            visto = null;
-                            object archivos = Campo<object>(dialogo, "owner");
-                            Campo<ComboBox>(archivos, "fileNameComboBox").Text = archivo;
-                            Campo<Button>(archivos, "openSaveButton").PerformClick();
-                        }
-                        else
-                            formulario(dialogo);
-                    }
-                };
-                reloj.Start();
-                llamada();
-            }
+                    titulos.Add(dialogo.Text);
+                    dialogo.DialogResult = DialogResult.Yes;
+                }
+                else if (!DialogoDeArchivo(dialogo, archivo))
+                    formulario(dialogo);
+            });
             return titulos;
         }
 
         static List<string> Tecla(Form frm, Keys tecla, Action<Form> formulario = null)
         {
-            return Dialogos(() => Llamar(frm, frm.Name + "_KeyDown", frm, new KeyEventArgs(tecla)), null, formulario);
+            return Dialogos(() => Invocar(frm, frm.Name + "_KeyDown", frm, new KeyEventArgs(tecla)), null, formulario);
         }
 
         // "Buscar Excel" on a sheet with `filas` and no titles, then F1 on each column names it with the picker,
@@ -107,9 +74,9 @@ namespace Fenrador.Tests
                 libro.SaveAs(archivo);
             }
             frm.Show();
-            Dialogos(() => Llamar(frm, "btn_BuscarExcel_ItemClick", null, null), archivo);
+            Dialogos(() => Invocar(frm, "btn_BuscarExcel_ItemClick", null, null), archivo);
             File.Delete(archivo);
-            var grilla = Campo<DataGridView>(frm, "DGV_Excel");
+            var grilla = Leer<DataGridView>(frm, "DGV_Excel");
             for (int i = 0; i < campos.Length; i++)
             {
                 grilla.ClearSelection();
@@ -117,8 +84,8 @@ namespace Fenrador.Tests
                 string campo = campos[i];
                 Tecla(frm, Keys.F1, selector =>
                 {
-                    Campo<TextBox>(selector, "txtBuscarCampo").Text = campo;
-                    Llamar(selector, "cmdAceptar_Click", null, EventArgs.Empty);
+                    Leer<TextBox>(selector, "txtBuscarCampo").Text = campo;
+                    Invocar(selector, "cmdAceptar_Click", null, EventArgs.Empty);
                 });
             }
         }
@@ -142,22 +109,22 @@ namespace Fenrador.Tests
                 using (var frm = new frmInsumos())
                 {
                     frm.Show();
-                    Campo<TextBox>(frm, "txt_codigo").Text = "CAT-I1";
-                    Campo<TextBox>(frm, "txt_descripcion").Text = "Granza de polietileno";
-                    Campo<TextBox>(frm, "txt_valorCif").Text = "2,5";
-                    Dialogos(() => Llamar(frm, "btn_agregar_Click", null, EventArgs.Empty));
+                    Leer<TextBox>(frm, "txt_codigo").Text = "CAT-I1";
+                    Leer<TextBox>(frm, "txt_descripcion").Text = "Granza de polietileno";
+                    Leer<TextBox>(frm, "txt_valorCif").Text = "2,5";
+                    Dialogos(() => Invocar(frm, "btn_agregar_Click", null, EventArgs.Empty));
                     Assert.Equal(2.5m, Db.Escalar("SELECT VALOR_CIF FROM WELVIVO_INSUMOS WHERE CODIGO = 'CAT-I1'"));
 
-                    ElegirFila(Campo<GridView>(frm, "gridViewInsumos"), "CAT-I1");
-                    Llamar(frm, "gridViewInsumos_DoubleClick", null, EventArgs.Empty);
-                    Campo<TextBox>(frm, "txt_descripcion").Text = "Granza de polipropileno";
-                    Dialogos(() => Llamar(frm, "btn_modificar_Click", null, EventArgs.Empty));
+                    ElegirFila(Leer<GridView>(frm, "gridViewInsumos"), "CAT-I1");
+                    Invocar(frm, "gridViewInsumos_DoubleClick", null, EventArgs.Empty);
+                    Leer<TextBox>(frm, "txt_descripcion").Text = "Granza de polipropileno";
+                    Dialogos(() => Invocar(frm, "btn_modificar_Click", null, EventArgs.Empty));
                     Assert.Equal("Granza de polipropileno", Db.Escalar("SELECT DESCRIPCION FROM WELVIVO_INSUMOS WHERE CODIGO = 'CAT-I1'"));
                     Assert.Equal(2.5m, Db.Escalar("SELECT VALOR_CIF FROM WELVIVO_INSUMOS WHERE CODIGO = 'CAT-I1'"));
 
-                    ElegirFila(Campo<GridView>(frm, "gridViewInsumos"), "CAT-I1");
-                    Llamar(frm, "gridViewInsumos_DoubleClick", null, EventArgs.Empty);
-                    Assert.Equal(new[] { "Aguardando confirmacion" }, Dialogos(() => Llamar(frm, "btn_eliminar_Click", null, EventArgs.Empty)));
+                    ElegirFila(Leer<GridView>(frm, "gridViewInsumos"), "CAT-I1");
+                    Invocar(frm, "gridViewInsumos_DoubleClick", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "Aguardando confirmacion" }, Dialogos(() => Invocar(frm, "btn_eliminar_Click", null, EventArgs.Empty)));
                     Assert.Null(Db.Escalar("SELECT CODIGO FROM WELVIVO_INSUMOS WHERE CODIGO = 'CAT-I1'"));
                 }
             });
@@ -171,14 +138,14 @@ namespace Fenrador.Tests
                 using (var frm = new frmProductos())
                 {
                     frm.Show();
-                    Campo<TextBox>(frm, "txt_codigo").Text = "CAT-P9";
-                    Campo<TextBox>(frm, "txt_descripcion").Text = "Bolsa";
-                    Campo<TextBox>(frm, "txt_ncm").Text = "3923.21.90";
-                    Dialogos(() => Llamar(frm, "btn_agregar_Click", null, EventArgs.Empty));
+                    Leer<TextBox>(frm, "txt_codigo").Text = "CAT-P9";
+                    Leer<TextBox>(frm, "txt_descripcion").Text = "Bolsa";
+                    Leer<TextBox>(frm, "txt_ncm").Text = "3923.21.90";
+                    Dialogos(() => Invocar(frm, "btn_agregar_Click", null, EventArgs.Empty));
                     Relacion("CAT-W1", "CAT-R1");
 
-                    Campo<TextBox>(frm, "txt_codigo").Text = "CAT-P9";
-                    Assert.Equal(new[] { "Aviso" }, Dialogos(() => Llamar(frm, "btn_eliminar_Click", null, EventArgs.Empty)));
+                    Leer<TextBox>(frm, "txt_codigo").Text = "CAT-P9";
+                    Assert.Equal(new[] { "Aviso" }, Dialogos(() => Invocar(frm, "btn_eliminar_Click", null, EventArgs.Empty)));
                     Assert.Equal("Bolsa", Db.Escalar("SELECT DESCRIPCION FROM WELVIVO_PRODUCTOS WHERE CODIGO = 'CAT-P9'"));
                 }
             });
@@ -253,7 +220,7 @@ namespace Fenrador.Tests
                         new object[] { "CAT-P6", "Buzo", "6110.20.00", 15, 203 } },
                         "Ensamblar: Codigo", "Ensamblar: Descripcion", "Ensamblar: NCM", "Ensamblar: Valor FOB", "Ensamblar: Pais");
                     List<Welvivo> borrador = null;
-                    Tecla(frm, Keys.F11, ver => { borrador = Campo<List<Welvivo>>(ver, "_listWELVIVO"); ver.Close(); });
+                    Tecla(frm, Keys.F11, ver => { borrador = Leer<List<Welvivo>>(ver, "_listWELVIVO"); ver.Close(); });
 
                     Assert.Equal(new[] { "CAT-P5 2", "CAT-P6 1" }, borrador.Select(w => w.Codigo_producto + " " + w.Cantidad_producto));
                 }
@@ -271,15 +238,15 @@ namespace Fenrador.Tests
                 using (var frm = new frmCargarWELVIVOManualmente())
                 {
                     frm.Show();
-                    var grilla = Campo<DataGridView>(frm, "dgv_WELVIVO");
+                    var grilla = Leer<DataGridView>(frm, "dgv_WELVIVO");
                     grilla.Rows.Add("CAT-W3");
                     foreach (var elegido in new[] { Tuple.Create(3, "CAT-I4"), Tuple.Create(6, "CAT-P4"), Tuple.Create(8, "9901") })
                     {
                         grilla.CurrentCell = grilla[elegido.Item1, 0];
-                        Dialogos(() => Llamar(frm, "dataGridView1_KeyDown", grilla, new KeyEventArgs(Keys.F1)), formulario: selector =>
+                        Dialogos(() => Invocar(frm, "dataGridView1_KeyDown", grilla, new KeyEventArgs(Keys.F1)), formulario: selector =>
                         {
-                            ElegirFila(Campo<GridView>(selector, "gridView1"), elegido.Item2);
-                            Llamar(selector, "gridView1_DoubleClick", null, EventArgs.Empty);
+                            ElegirFila(Leer<GridView>(selector, "gridView1"), elegido.Item2);
+                            Invocar(selector, "gridView1_DoubleClick", null, EventArgs.Empty);
                         });
                         Assert.Equal(elegido.Item2, grilla[elegido.Item1, 0].Value);
                     }
@@ -298,8 +265,8 @@ namespace Fenrador.Tests
                 using (var frm = new frmEliminarWELVIVO())
                 {
                     frm.Show();
-                    Campo<ComboBox>(frm, "cmb_codigo").SelectedItem = "CAT-W5";
-                    Dialogos(() => Llamar(frm, "btn_eliminar_Click", null, EventArgs.Empty));
+                    Leer<ComboBox>(frm, "cmb_codigo").SelectedItem = "CAT-W5";
+                    Dialogos(() => Invocar(frm, "btn_eliminar_Click", null, EventArgs.Empty));
                 }
                 Assert.Equal(0, Convert.ToInt32(Db.Escalar("SELECT COUNT(*) FROM WELVIVO_RIPS WHERE WELVIVO = 'CAT-W5'")));
                 Assert.Equal(1, Convert.ToInt32(Db.Escalar("SELECT COUNT(*) FROM WELVIVO_RIPS WHERE WELVIVO = 'CAT-W6'")));
@@ -316,8 +283,8 @@ namespace Fenrador.Tests
                 using (var frm = new frmEliminarRIP())
                 {
                     frm.Show();
-                    Campo<ComboBox>(frm, "cmb_codigo").SelectedItem = "CAT-R8";
-                    Dialogos(() => Llamar(frm, "btn_eliminar_Click", null, EventArgs.Empty));
+                    Leer<ComboBox>(frm, "cmb_codigo").SelectedItem = "CAT-R8";
+                    Dialogos(() => Invocar(frm, "btn_eliminar_Click", null, EventArgs.Empty));
                 }
                 Assert.Equal("CAT-R9", Db.Escalar("SELECT CODIGO_RELACION FROM WELVIVO_RIPS WHERE WELVIVO = 'CAT-W7'"));
             });
@@ -333,7 +300,7 @@ namespace Fenrador.Tests
                 using (var frm = new frmReporteWELVIVO())
                 {
                     frm.Show();
-                    Dialogos(() => Llamar(frm, "btn_generarExcel_ItemClick", null, null), archivo);
+                    Dialogos(() => Invocar(frm, "btn_generarExcel_ItemClick", null, null), archivo);
                 }
                 using (var libro = new XLWorkbook(archivo))
                 {

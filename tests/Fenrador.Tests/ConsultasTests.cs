@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Text;
 using System.Threading;
@@ -22,6 +21,7 @@ using Fenrador.Beneficio;
 using Fenrador.Stock.Control;
 using FenradorDA.Entidades;
 using Xunit;
+using static Fenrador.Tests.Ventanas;
 
 namespace Fenrador.Tests
 {
@@ -409,50 +409,18 @@ namespace Fenrador.Tests
         private static List<string> Con(Action llamada, Action<Form> responder = null, string archivo = null, List<string> titulos = null)
         {
             var avisos = titulos ?? new List<string>();
-            Exception fallo = null;
-            Ventanas.EnHiloDeVentanas(() =>
+            Atender(llamada, ventana =>
             {
-                var vistas = Application.OpenForms.Cast<Form>().ToList();
-                using (var reloj = new System.Windows.Forms.Timer { Interval = 100 })
+                if (!ventana.Modal)
+                    return;
+                if (EsMensaje(ventana))
                 {
-                    reloj.Tick += (s, e) =>
-                    {
-                        Form ventana = Application.OpenForms.Cast<Form>().LastOrDefault(f => !vistas.Contains(f) && f.Visible && f.Modal);
-                        if (ventana == null)
-                            return;
-                        vistas.Add(ventana);
-                        try
-                        {
-                            if (ventana.GetType().DeclaringType == typeof(MessageBox))
-                            {
-                                avisos.Add(titulos != null ? ventana.Text : Leer<string>(ventana, "msgbox_text"));
-                                ventana.DialogResult = DialogResult.Yes;
-                            }
-                            else if (ventana.GetType().DeclaringType == typeof(CommonDialog))
-                            {
-                                // mono's file dialog makes the folder's image thumbnails in the background, and closing
-                                // it while it does deadlocks: it is answered a second later
-                                var espera = new System.Windows.Forms.Timer { Interval = 1000 };
-                                espera.Tick += (s2, e2) =>
-                                {
-                                    espera.Dispose();
-                                    object dialogo = Leer<object>(ventana, "owner");
-                                    Leer<ComboBox>(dialogo, "fileNameComboBox").Text = archivo;
-                                    Leer<Button>(dialogo, "openSaveButton").PerformClick();
-                                };
-                                espera.Start();
-                            }
-                            else
-                                responder(ventana);
-                        }
-                        catch (Exception error) { fallo = fallo ?? error; ventana.Close(); }
-                    };
-                    reloj.Start();
-                    llamada();
+                    avisos.Add(titulos != null ? ventana.Text : Leer<string>(ventana, "msgbox_text"));
+                    ventana.DialogResult = DialogResult.Yes;
                 }
+                else if (!DialogoDeArchivo(ventana, archivo))
+                    responder(ventana);
             });
-            if (fallo != null)
-                ExceptionDispatchInfo.Capture(fallo).Throw();
             return avisos;
         }
 
@@ -482,29 +450,6 @@ namespace Fenrador.Tests
         private static int Fila(GridView vista, string columna, string valor)
         {
             return Enumerable.Range(0, vista.RowCount).Single(i => Convert.ToString(vista.GetRowCellValue(i, columna)) == valor);
-        }
-
-        private const BindingFlags Miembros = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
-        private static object Invocar(object objeto, string metodo, params object[] argumentos)
-        {
-            try { return objeto.GetType().GetMethod(metodo, Miembros).Invoke(objeto, argumentos); }
-            catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
-        }
-
-        private static T Leer<T>(object objeto, string campo)
-        {
-            for (Type tipo = objeto.GetType(); ; tipo = tipo.BaseType)
-            {
-                FieldInfo f = tipo.GetField(campo, Miembros);
-                if (f != null)
-                    return (T)f.GetValue(objeto);
-            }
-        }
-
-        private static void Fijar(object objeto, string campo, object valor)
-        {
-            objeto.GetType().GetField(campo, Miembros).SetValue(objeto, valor);
         }
     }
 }

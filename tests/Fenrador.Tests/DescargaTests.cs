@@ -4,7 +4,6 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -15,6 +14,7 @@ using Fenrador.Stock.DescargaAutomatica;
 using Fenrador.Stock.DescargaExcel;
 using FenradorDA.Entidades;
 using Xunit;
+using static Fenrador.Tests.Ventanas;
 
 namespace Fenrador.Tests
 {
@@ -262,20 +262,9 @@ namespace Fenrador.Tests
             };
         }
 
-        // Answers a file dialog with the file (Mono's dialog needs a moment after it shows a large folder before it takes a click).
         private static Func<Form, bool> Elegir(string archivo)
         {
-            DateTime? visto = null;
-            return dialogo =>
-            {
-                visto = visto ?? DateTime.Now;
-                if (DateTime.Now < visto.Value.AddSeconds(2))
-                    return false;
-                object archivos = Leer(dialogo, "owner");
-                ((ComboBox)Leer(archivos, "fileNameComboBox")).Text = archivo;
-                ((Button)Leer(archivos, "openSaveButton")).PerformClick();
-                return true;
-            };
+            return dialogo => DialogoDeArchivo(dialogo, archivo);
         }
 
         // Runs the call on the forms' thread, then keeps the forms running until hasta (if given) holds. Every tick, each window
@@ -323,24 +312,6 @@ namespace Fenrador.Tests
             if (fallo != null)
                 ExceptionDispatchInfo.Capture(fallo).Throw();
             return avisos;
-        }
-
-        private const BindingFlags Miembros = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
-        private static object Invocar(object objeto, string metodo, params object[] argumentos)
-        {
-            try { return objeto.GetType().GetMethod(metodo, Miembros).Invoke(objeto, argumentos); }
-            catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
-        }
-
-        private static object Leer(object objeto, string campo)
-        {
-            for (Type tipo = objeto.GetType(); ; tipo = tipo.BaseType)
-            {
-                FieldInfo f = tipo.GetField(campo, Miembros);
-                if (f != null)
-                    return f.GetValue(objeto);
-            }
         }
     }
 }

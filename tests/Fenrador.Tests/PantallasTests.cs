@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -18,6 +16,7 @@ using Fenrador.Stock.Descarga.Entidades;
 using Fenrador.Stock.DescargaAutomatica;
 using FenradorDA.Entidades;
 using Xunit;
+using static Fenrador.Tests.Ventanas;
 
 namespace Fenrador.Tests
 {
@@ -50,7 +49,7 @@ namespace Fenrador.Tests
             var filas = new List<string>();
             string titulo = null;
             bool remito = true;
-            Con(() =>
+            Atender(() =>
             {
                 var descarga = new frmVerDescarga(new List<ExcelDescarga>());
                 Fijar(descarga, "enProceso", true);
@@ -74,7 +73,7 @@ namespace Fenrador.Tests
         public void PantallaDeInicioSeCierraSola()
         {
             var vistas = new List<Form>();
-            Con(() => Invocar(new frmVerDescarga(new List<ExcelDescarga>()), "lanzarPantallaInicio"), vistas.Add);
+            Atender(() => Invocar(new frmVerDescarga(new List<ExcelDescarga>()), "lanzarPantallaInicio"), vistas.Add);
             Assert.IsType<frmCargando>(Assert.Single(vistas));
             Assert.NotNull(Ventanas.Controles(vistas[0]).OfType<PictureBox>().Single().Image);
         }
@@ -87,7 +86,7 @@ namespace Fenrador.Tests
             Db.Ejecutar("INSERT INTO ITEMS_ARTICULOS (IDN_DESPACHO, NRO_ITEM, CANTIDAD_DECLARADA, MONTO_FOB_DOL, CODIGO_PRODUCTO) VALUES ('" + expo + "', '0001', 10, 300, 'PROD" + id + "')");
             Db.Ejecutar("INSERT INTO WELVIVO_RIPS (WELVIVO, CODIGO_RELACION, CODIGO_INSUMO, CANTIDAD_INSUMO_CONJUNTO, CODIGO_PRODUCTO, CANTIDAD_PRODUCTO) VALUES ('W1', 'R1', 'INS" + id + "', 2.5, 'PROD" + id + "', 1)");
             List<ExcelDescarga> insumos = null;
-            Con(() => Invocar(new frmDescargarStockAutomaticamente(), "btn_procesarExportacionesNuevas_ItemClick", null, null), ventana =>
+            Atender(() => Invocar(new frmDescargarStockAutomaticamente(), "btn_procesarExportacionesNuevas_ItemClick", null, null), ventana =>
             {
                 if (ventana is frmDescargarConExportacionesPropias)
                 {
@@ -115,7 +114,7 @@ namespace Fenrador.Tests
             Db.Ejecutar("INSERT INTO WELVIVO_STOCK (IDN_DESPACHO, NUMERO_DE_ITEM, NRO_SUBITEM, CODIGO_DE_INSUMO, Codigo_de_identificacion_excel, FECHA_DE_DESCARGA)"
                 + " VALUES ('IC" + id + "', '0001', '-', 'INS" + id + "', 'PT" + id + "', NOW())");
             List<string> codigos = null;
-            Con(() =>
+            Atender(() =>
             {
                 var anexos = new frmAnexosMain();
                 var empresas = Buscar<ComboBox>(anexos, "cmb_empresaAUtilizar");
@@ -150,7 +149,7 @@ namespace Fenrador.Tests
                 + " VALUES ('IC" + id + "', '0001', '-', 'INS" + id + "', 'PT" + id + "', NOW())");
             string codigo = null;
             Form autorizaciones = null;
-            Con(() => Invocar(new frmAnexosMain(), "btn_ABM_ItemClick", null, null), ventana =>
+            Atender(() => Invocar(new frmAnexosMain(), "btn_ABM_ItemClick", null, null), ventana =>
             {
                 if (ventana is frmAutorizaciones)
                 {
@@ -173,7 +172,7 @@ namespace Fenrador.Tests
         [Fact]
         public void RegistroDeFirmasGuardaLaEmpresa()
         {
-            Con(() => Invocar(new frmAnexosMain(), "btn_RegistroFirma_ItemClick", null, null), ventana =>
+            Atender(() => Invocar(new frmAnexosMain(), "btn_RegistroFirma_ItemClick", null, null), ventana =>
             {
                 Buscar<TextBox>(ventana, "txt_empresa").Text = "EMP" + id;
                 Buscar<TextBox>(ventana, "txt_suscriptor").Text = "Juan Perez";
@@ -209,7 +208,7 @@ namespace Fenrador.Tests
             Db.Ejecutar("INSERT INTO Alpha2000.sufidos (SIM, SUFIJO, DETALLE) VALUES ('8471.30.12.000', 'AB', 'Marca'), ('8471.30.12.000', 'ZZ01', 'Nuevo'), ('8471.30.12.000', 'ZZ02', 'Usado')");
             string sufijos = null;
             bool ok = false;
-            Con(() =>
+            Atender(() =>
             {
                 var interno = new FrmInterno();
                 ok = (bool)Invocar(interno, "IngresarSufijos", "84713012000A", "");
@@ -232,7 +231,7 @@ namespace Fenrador.Tests
         {
             var avisos = new List<string>();
             bool ok = true;
-            Con(() => ok = (bool)Invocar(new FrmInterno(), "IngresarSufijos", "8471", ""), ventana =>
+            Atender(() => ok = (bool)Invocar(new FrmInterno(), "IngresarSufijos", "8471", ""), ventana =>
             {
                 avisos.Add(ventana.Text);
                 ventana.Close();
@@ -245,7 +244,7 @@ namespace Fenrador.Tests
         public void F6EnArticuloEligeDeLaLista()
         {
             string articulo = null;
-            Con(() =>
+            Atender(() =>
             {
                 var interno = new FrmInterno();
                 Fijar(interno, "listArticulos", new List<Articulo> { new Articulo { ID_Articulo = "A1" + id }, new Articulo { ID_Articulo = "A2" + id } });
@@ -267,7 +266,7 @@ namespace Fenrador.Tests
             Db.Ejecutar("INSERT INTO WELVIVO_STOCK (IDN_DESPACHO, NUMERO_DE_ITEM, NRO_SUBITEM, CODIGO_DE_INSUMO, EXISTENCIA_SUBITEM, CANTIDAD_DE_ITEM_ORIGINAL, DISPONIBLE_ITEM_STOCK,"
                 + " CANTIDAD_SUBITEM_ORIGINAL, DISPONIBLE_SUBITEM_STOCK) VALUES ('IC" + id + "', '0001', '-', 'INS" + id + "', 'N', 100, 100, 0, 0)");
             frmDescargarStock descarga = null;
-            Con(() =>
+            Atender(() =>
             {
                 descarga = new frmDescargarStock();
                 ComboBox welvivos = Buscar<ComboBox>(descarga, "cmb_RipsAUsar");
@@ -299,7 +298,7 @@ namespace Fenrador.Tests
         private static string ElegirEnBeneficios(string boton, string columna, string valor, string campo)
         {
             string elegido = null;
-            Con(() =>
+            Atender(() =>
             {
                 var beneficios = new frmGestionarBeneficios();
                 Invocar(beneficios, boton, null, null);
@@ -312,52 +311,6 @@ namespace Fenrador.Tests
                 Invocar(ventana, "gridViewBusqueda_DoubleClick", null, EventArgs.Empty);
             });
             return elegido;
-        }
-
-        // Runs the call on the forms' thread; each form it opens is handed once to responder, which answers or closes it.
-        // A failure in responder closes that form and is thrown when the call returns.
-        private static void Con(Action llamada, Action<Form> responder)
-        {
-            Exception fallo = null;
-            Ventanas.EnHiloDeVentanas(() =>
-            {
-                var vistas = Application.OpenForms.Cast<Form>().ToList();
-                using (var reloj = new Timer { Interval = 100 })
-                {
-                    reloj.Tick += (s, e) =>
-                    {
-                        // the newest first: a message box shown while its window loads is answered before that window
-                        Form ventana = Application.OpenForms.Cast<Form>().LastOrDefault(f => !vistas.Contains(f) && f.Visible);
-                        if (ventana == null)
-                            return;
-                        vistas.Add(ventana);
-                        try { responder(ventana); }
-                        catch (Exception error) { fallo = fallo ?? error; ventana.Close(); }
-                    };
-                    reloj.Start();
-                    llamada();
-                }
-            });
-            if (fallo != null)
-                ExceptionDispatchInfo.Capture(fallo).Throw();
-        }
-
-        private const BindingFlags Miembros = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
-        private static object Invocar(object objeto, string metodo, params object[] argumentos)
-        {
-            try { return objeto.GetType().GetMethod(metodo, Miembros).Invoke(objeto, argumentos); }
-            catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
-        }
-
-        private static object Leer(object objeto, string campo)
-        {
-            return objeto.GetType().GetField(campo, Miembros).GetValue(objeto);
-        }
-
-        private static void Fijar(object objeto, string campo, object valor)
-        {
-            objeto.GetType().GetField(campo, Miembros).SetValue(objeto, valor);
         }
 
         private static T Buscar<T>(Control padre, string nombre) where T : Control

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -13,16 +14,22 @@ namespace Fenrador.Tests
     public static class Ventanas
     {
         private static readonly BlockingCollection<Action> cola = new BlockingCollection<Action>();
+        private static readonly Thread hilo;
 
         static Ventanas()
         {
-            var hilo = new Thread(() => { foreach (Action a in cola.GetConsumingEnumerable()) a(); }) { IsBackground = true };
+            hilo = new Thread(() => { foreach (Action a in cola.GetConsumingEnumerable()) a(); }) { IsBackground = true };
             hilo.SetApartmentState(ApartmentState.STA);
             hilo.Start();
         }
 
         public static void EnHiloDeVentanas(Action cuerpo)
         {
+            if (Thread.CurrentThread == hilo)
+            {
+                cuerpo();
+                return;
+            }
             Exception error = null;
             using (var hecho = new ManualResetEventSlim())
             {
@@ -63,6 +70,86 @@ namespace Fenrador.Tests
                 }
                 return titulos;
             });
+        }
+
+        // Runs the call on the forms' thread; each window it opens is handed once to responder, the newest first (a message
+        // box shown while its window loads is answered before that window). A failure in responder closes that window and
+        // is thrown when the call returns.
+        public static void Atender(Action llamada, Action<Form> responder)
+        {
+            Exception fallo = null;
+            EnHiloDeVentanas(() =>
+            {
+                var vistas = Application.OpenForms.Cast<Form>().ToList();
+                using (var reloj = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    reloj.Tick += (s, e) =>
+                    {
+                        Form ventana = Application.OpenForms.Cast<Form>().LastOrDefault(f => !vistas.Contains(f) && f.Visible);
+                        if (ventana == null)
+                            return;
+                        vistas.Add(ventana);
+                        try { responder(ventana); }
+                        catch (Exception error) { fallo = fallo ?? error; ventana.Close(); }
+                    };
+                    reloj.Start();
+                    llamada();
+                }
+            });
+            if (fallo != null)
+                ExceptionDispatchInfo.Capture(fallo).Throw();
+        }
+
+        public static bool EsMensaje(Form ventana)
+        {
+            return ventana.GetType().DeclaringType == typeof(MessageBox);
+        }
+
+        // If the window is a file dialog, gives it `archivo` and accepts. Mono's dialog lists the folder (and makes its
+        // image thumbnails) in the background and can deadlock if answered meanwhile, so it is answered 2 s after it shows.
+        public static bool DialogoDeArchivo(Form ventana, string archivo)
+        {
+            if (ventana.GetType().DeclaringType != typeof(CommonDialog) || !(Leer(ventana, "owner") is FileDialog))
+                return false;
+            var espera = new System.Windows.Forms.Timer { Interval = 2000 };
+            espera.Tick += (s, e) =>
+            {
+                espera.Dispose();
+                object dialogo = Leer(ventana, "owner");
+                Leer<ComboBox>(dialogo, "fileNameComboBox").Text = archivo;
+                Leer<Button>(dialogo, "openSaveButton").PerformClick();
+            };
+            espera.Start();
+            return true;
+        }
+
+        private const BindingFlags Miembros = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        // The screens' handlers and controls are private: the tests reach them as the form's own events would.
+        public static object Invocar(object objeto, string metodo, params object[] argumentos)
+        {
+            try { return objeto.GetType().GetMethod(metodo, Miembros).Invoke(objeto, argumentos); }
+            catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
+        }
+
+        public static T Leer<T>(object objeto, string campo)
+        {
+            return (T)Leer(objeto, campo);
+        }
+
+        public static object Leer(object objeto, string campo)
+        {
+            for (Type tipo = objeto.GetType(); ; tipo = tipo.BaseType)
+            {
+                FieldInfo f = tipo.GetField(campo, Miembros | BindingFlags.DeclaredOnly);
+                if (f != null)
+                    return f.GetValue(objeto);
+            }
+        }
+
+        public static void Fijar(object objeto, string campo, object valor)
+        {
+            objeto.GetType().GetField(campo, Miembros).SetValue(objeto, valor);
         }
 
         public static IEnumerable<Control> Controles(Control padre)

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.XtraEditors;
@@ -17,6 +15,7 @@ using Fenrador.WELVIVO.Relacion.InsertarConjuntos;
 using FenradorDA.Entidades;
 using Microsoft.Reporting.WinForms;
 using Xunit;
+using static Fenrador.Tests.Ventanas;
 
 namespace Fenrador.Tests
 {
@@ -62,32 +61,14 @@ namespace Fenrador.Tests
                 + " Cantidad, Saldo, Expediente) VALUES ('X" + id + "', '" + despacho + id + "', '0001', '-', 'I" + id + "', 100, " + saldo + ", '" + expediente + "')");
         }
 
-        private const BindingFlags Miembros = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
-        private static object Llamar(object objeto, string metodo, params object[] argumentos)
-        {
-            try { return objeto.GetType().GetMethod(metodo, Miembros).Invoke(objeto, argumentos); }
-            catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
-        }
-
-        private static T Campo<T>(object objeto, string campo)
-        {
-            for (Type tipo = objeto.GetType(); ; tipo = tipo.BaseType)
-            {
-                FieldInfo f = tipo.GetField(campo, Miembros);
-                if (f != null)
-                    return (T)f.GetValue(objeto);
-            }
-        }
-
         private static void Texto(Form frm, string campo, string valor)
         {
-            Campo<Control>(frm, campo).Text = valor;
+            Leer<Control>(frm, campo).Text = valor;
         }
 
         private static void Tecla(Form frm, Keys tecla)
         {
-            Llamar(frm, frm.Name + "_KeyDown", frm, new KeyEventArgs(tecla));
+            Invocar(frm, frm.Name + "_KeyDown", frm, new KeyEventArgs(tecla));
         }
 
         private static void Esperar(Func<bool> listo)
@@ -106,41 +87,20 @@ namespace Fenrador.Tests
         private static List<string> Con(Action llamada, Action<Form> responder = null, string archivo = null)
         {
             var titulos = new List<string>();
-            Exception fallo = null;
-            var vistas = Application.OpenForms.Cast<Form>().ToList();
-            using (var reloj = new Timer { Interval = 100 })
+            Atender(llamada, ventana =>
             {
-                reloj.Tick += (s, e) =>
+                if (EsMensaje(ventana))
                 {
-                    Form ventana = Application.OpenForms.Cast<Form>().LastOrDefault(f => !vistas.Contains(f) && f.Visible);
-                    if (ventana == null)
-                        return;
-                    vistas.Add(ventana);
-                    try
-                    {
-                        if (ventana.GetType().DeclaringType == typeof(MessageBox))
-                        {
-                            titulos.Add(ventana.Text);
-                            ventana.DialogResult = DialogResult.Yes;
-                        }
-                        else if (ventana.GetType().DeclaringType == typeof(CommonDialog))
-                        {
-                            object dialogo = Campo<object>(ventana, "owner");
-                            Campo<ComboBox>(dialogo, "fileNameComboBox").Text = archivo;
-                            Campo<Button>(dialogo, "openSaveButton").PerformClick();
-                        }
-                        else if (responder != null)
-                            responder(ventana);
-                        else
-                            ventana.Close();
-                    }
-                    catch (Exception error) { fallo = fallo ?? error; ventana.Close(); }
-                };
-                reloj.Start();
-                llamada();
-            }
-            if (fallo != null)
-                ExceptionDispatchInfo.Capture(fallo).Throw();
+                    titulos.Add(ventana.Text);
+                    ventana.DialogResult = DialogResult.Yes;
+                }
+                else if (DialogoDeArchivo(ventana, archivo))
+                    return;
+                else if (responder != null)
+                    responder(ventana);
+                else
+                    ventana.Close();
+            });
             return titulos;
         }
 
@@ -169,20 +129,20 @@ namespace Fenrador.Tests
                 using (var frm = new frmCatalogos())
                 {
                     frm.Show();
-                    var grilla = Campo<Control>(frm, "gridControlMainForm");
-                    var vista = Campo<GridView>(frm, "gridViewMainForm");
+                    var grilla = Leer<Control>(frm, "gridControlMainForm");
+                    var vista = Leer<GridView>(frm, "gridViewMainForm");
                     // each search starts from "Limpiar Filtros"; returns insumo/WELVIVO of each row, then the messages shown
                     Func<string, string, string, string, DateTime?, List<string>> buscar = (insumo, producto, relacion, welvivo, alta) =>
                     {
-                        Llamar(frm, "txt_clear_Click", null, EventArgs.Empty);
+                        Invocar(frm, "txt_clear_Click", null, EventArgs.Empty);
                         foreach (var filtro in new[] { Tuple.Create("txt_insumo", insumo), Tuple.Create("txt_producto", producto),
                             Tuple.Create("txt_codigoDeRelacion", relacion), Tuple.Create("cboWELVIVO", welvivo) })
                             Texto(frm, filtro.Item1, filtro.Item2 == null ? "" : filtro.Item2 + id);
                         if (alta != null)
-                            Campo<DateEdit>(frm, "dtp_Fecha").DateTime = alta.Value;
+                            Leer<DateEdit>(frm, "dtp_Fecha").DateTime = alta.Value;
                         List<string> avisos = Con(() =>
                         {
-                            Llamar(frm, "btn_consultar_Click", null, EventArgs.Empty);
+                            Invocar(frm, "btn_consultar_Click", null, EventArgs.Empty);
                             Esperar(() => ((DevExpress.XtraGrid.GridControl)grilla).DataSource != null);
                         });
                         return Enumerable.Range(0, vista.RowCount).Select(h => vista.GetRowCellValue(h, "Codigo_insumo") + "/" + vista.GetRowCellValue(h, "WELVIVO1"))
@@ -192,7 +152,7 @@ namespace Fenrador.Tests
                     Assert.Equal(new[] { "I" + id + "/W" + id, "J" + id + "/W" + id, "I" + id + "/V" + id }, buscar(null, "P", null, null, null));
                     Assert.Equal(new[] { "J" + id + "/W" + id }, buscar("J", null, "R", null, null));
 
-                    var hoja = Exportar(() => Llamar(frm, "btn_EXPORTAR_ItemClick", null, null));
+                    var hoja = Exportar(() => Invocar(frm, "btn_EXPORTAR_ItemClick", null, null));
                     Assert.Equal(new[] { "WELVIVO", "REL I-P", "Expediente", "Codigo Producto", "Cantidad Producto", "Codigo Insumo", "Cantidad Insumo" },
                         Fila(hoja, 1).Take(7));
                     Assert.Equal(new[] { "W" + id, "R" + id, "EXP", "P" + id, "1", "J" + id, "3" }, Fila(hoja, 2).Take(7));
@@ -231,7 +191,7 @@ namespace Fenrador.Tests
                         Type abierta = null;
                         List<string> avisos = Con(() =>
                         {
-                            Llamar(frm, boton.Key, null, null);
+                            Invocar(frm, boton.Key, null, null);
                             Esperar(() => abierta != null);
                         }, ventana => { abierta = ventana.GetType(); ventana.Close(); });
                         Assert.Equal(boton.Value, abierta);
@@ -255,7 +215,7 @@ namespace Fenrador.Tests
                 using (var frm = new frmVerWelvivo(borrador))
                 {
                     frm.Show();
-                    var hoja = Exportar(() => Llamar(frm, "btn_generarExcel_ItemClick", null, null));
+                    var hoja = Exportar(() => Invocar(frm, "btn_generarExcel_ItemClick", null, null));
                     Assert.Equal(new[] { "Cod. Conjunto", "Cod. Insumo", "Cantidad Insumo", "Unidad Insumo", "Cod. Producto", "Cantidad Producto" }, Fila(hoja, 1).Take(6));
                     Assert.Equal(new[] { "-", "I" + id, "1", "7", "P" + id, "2" }, Fila(hoja, 2).Take(6));
                     Assert.DoesNotContain("oculto", Fila(hoja, 2));
@@ -271,17 +231,17 @@ namespace Fenrador.Tests
                 using (var frm = new frmCargarWELVIVOManualmente())
                 {
                     frm.Show();
-                    var grilla = Campo<DataGridView>(frm, "dgv_WELVIVO");
+                    var grilla = Leer<DataGridView>(frm, "dgv_WELVIVO");
                     grilla.Rows.Add("M" + id, "R" + id, "EXP", "I" + id, "2", unidad.ToString(), "P" + id, "1", (unidad + 1).ToString());
                     grilla.Rows.Add("M" + id, "S" + id, "", "J" + id, "2", unidad.ToString(), "P" + id, "1", (unidad + 1).ToString());
-                    var fecha = Campo<DateTimePicker>(frm, "dateTimePicker1");
+                    var fecha = Leer<DateTimePicker>(frm, "dateTimePicker1");
 
                     fecha.Value = DateTime.Today.AddDays(1);
-                    Assert.Equal(new[] { "Información" }, Con(() => Llamar(frm, "btn_cargar_Click", null, EventArgs.Empty)));
+                    Assert.Equal(new[] { "Información" }, Con(() => Invocar(frm, "btn_cargar_Click", null, EventArgs.Empty)));
                     Assert.Equal(0, Convert.ToInt32(Db.Escalar("SELECT COUNT(*) FROM WELVIVO_RIPS WHERE WELVIVO = 'M" + id + "'")));
 
                     fecha.Value = new DateTime(2025, 3, 1);
-                    Assert.Equal(new[] { "Esperando confirmación del usuario", "Información" }, Con(() => Llamar(frm, "btn_cargar_Click", null, EventArgs.Empty)));
+                    Assert.Equal(new[] { "Esperando confirmación del usuario", "Información" }, Con(() => Invocar(frm, "btn_cargar_Click", null, EventArgs.Empty)));
                 }
                 Assert.Equal("R" + id, Db.Escalar("SELECT CODIGO_RELACION FROM WELVIVO_RIPS WHERE WELVIVO = 'M" + id + "' AND CODIGO_INSUMO = 'I" + id + "'"
                     + " AND CANTIDAD_INSUMO_CONJUNTO = 2 AND ID_UNIDAD_DE_MEDIDA_INSUMO_CONJUNTO = " + unidad + " AND FECHA_DE_EMISION = '2025-03-01'"));
@@ -306,18 +266,18 @@ namespace Fenrador.Tests
                             Tuple.Create(Keys.F4, "gridViewCodigoProducto", "codigo", "P" + id), Tuple.Create(Keys.F5, "gridViewUnidades", "id", (unidad + 1).ToString()) })
                         {
                             Tecla(frm, ayuda.Item1);
-                            var vista = Campo<GridView>(frm, ayuda.Item2);
+                            var vista = Leer<GridView>(frm, ayuda.Item2);
                             Elegir(vista, ayuda.Item3, ayuda.Item4);
-                            Llamar(frm, ayuda.Item2 + "_KeyDown", vista, new KeyEventArgs(Keys.Return));
+                            Invocar(frm, ayuda.Item2 + "_KeyDown", vista, new KeyEventArgs(Keys.Return));
                         }
                         Texto(frm, "txt_cantidad_insumo_conjunto", "4");
                         Texto(frm, "txt_cantidad_producto", "1");
-                        return Con(() => Llamar(frm, "btn_cargar_Click", null, EventArgs.Empty));
+                        return Con(() => Invocar(frm, "btn_cargar_Click", null, EventArgs.Empty));
                     };
 
                     Assert.Empty(linea("I" + id));
                     Assert.Equal(new[] { "Advertencia" }, linea("I" + id));
-                    Con(() => Llamar(frm, "btn_guardarDocumento_ItemClick_1", null, null));
+                    Con(() => Invocar(frm, "btn_guardarDocumento_ItemClick_1", null, null));
                 }
                 Assert.Equal(10m, Db.Escalar("SELECT VALOR_CIF FROM WELVIVO_RIPS WHERE WELVIVO = 'Q" + id + "' AND CODIGO_RELACION = 'R" + id + "' AND CODIGO_INSUMO = 'I" + id + "'"
                     + " AND CANTIDAD_INSUMO_CONJUNTO = 4 AND ID_UNIDAD_DE_MEDIDA_INSUMO_CONJUNTO = " + unidad + " AND ID_UNIDAD_DE_MEDIDA_PRODUCTO = " + (unidad + 1)));
@@ -336,7 +296,7 @@ namespace Fenrador.Tests
                 using (var frm = new frmImpresionRIPS("R" + id))
                 {
                     frm.Show();
-                    var datos = (DataTable)Campo<ReportViewer>(frm, "reportViewer1").LocalReport.DataSources.Single(d => d.Name == "DataSet1").Value;
+                    var datos = (DataTable)Leer<ReportViewer>(frm, "reportViewer1").LocalReport.DataSources.Single(d => d.Name == "DataSet1").Value;
                     Assert.Equal(new[] { "I" + id + " Hilo KILOGRAMO Remera", "J" + id + " Boton KILOGRAMO Remera" }, datos.Rows.Cast<DataRow>()
                         .Select(r => r["CODIGO_INSUMO"] + " " + r["DESCRIPCION_INSUMO"] + " " + r["UNIDAD_INSUMO"] + " " + r["DESCRIPCION_PRODUCTO"]).OrderBy(x => x));
                 }
@@ -353,17 +313,17 @@ namespace Fenrador.Tests
                 {
                     frm.Show();
                     Tecla(frm, Keys.F6);
-                    Elegir(Campo<GridView>(frm, "gridViewConjuntos"), "NOMBRE_CONJUNTO", "K" + id);
-                    Llamar(frm, "gridViewConjuntos_DoubleClick", null, EventArgs.Empty);
+                    Elegir(Leer<GridView>(frm, "gridViewConjuntos"), "NOMBRE_CONJUNTO", "K" + id);
+                    Invocar(frm, "gridViewConjuntos_DoubleClick", null, EventArgs.Empty);
                     Texto(frm, "txt_cantidad", "3");
                     Tecla(frm, Keys.F5);
-                    Elegir(Campo<GridView>(frm, "gridViewUnidadMedida"), "id", unidad.ToString());
-                    Llamar(frm, "gridViewUnidadMedida_DoubleClick", null, EventArgs.Empty);
+                    Elegir(Leer<GridView>(frm, "gridViewUnidadMedida"), "id", unidad.ToString());
+                    Invocar(frm, "gridViewUnidadMedida_DoubleClick", null, EventArgs.Empty);
                     Tecla(frm, Keys.Enter);
 
-                    var elegido = Assert.Single(Campo<Conjunto>(frm, "Conjunto").DatosConjuntos);
+                    var elegido = Assert.Single(Leer<Conjunto>(frm, "Conjunto").DatosConjuntos);
                     Assert.Equal("K" + id + " 3 Hilos " + unidad, elegido.NOMBRE_CONJUNTO + " " + elegido.CANTIDAD + " " + elegido.DESCRIPCION + " " + elegido.ID_UNIDAD_DE_MEDIDA);
-                    Assert.Equal(new[] { "Advertencia" }, Con(() => Llamar(frm, "gridViewConjuntos_DoubleClick", null, EventArgs.Empty)));
+                    Assert.Equal(new[] { "Advertencia" }, Con(() => Invocar(frm, "gridViewConjuntos_DoubleClick", null, EventArgs.Empty)));
                 }
             });
         }
@@ -374,14 +334,14 @@ namespace Fenrador.Tests
             Db.Ejecutar("INSERT INTO [Alpha2000].dbo.catalogo (idcatalogo, descripcion) VALUES ('C" + id + "', 'Catalogo')");
             var frm = new FrmInterno();
             frm.Show();
-            Esperar(() => Campo<ComboBoxEdit>(frm, "cmb_Catalogos").Properties.Items.Contains("C" + id));
+            Esperar(() => Leer<ComboBoxEdit>(frm, "cmb_Catalogos").Properties.Items.Contains("C" + id));
             return frm;
         }
 
         // the article line as the user types it; F11 saves it
         private void CargarLinea(FrmInterno frm, string articulo, string cantidad, string unitario)
         {
-            Campo<ComboBoxEdit>(frm, "cmb_Catalogos").SelectedItem = "C" + id;
+            Leer<ComboBoxEdit>(frm, "cmb_Catalogos").SelectedItem = "C" + id;
             foreach (var valor in new Dictionary<string, string> {
                 { "txt_articulo", articulo }, { "txt_posicion", "5205.11.00" }, { "txt_UnidadDeclaradaCodigo", "07" }, { "txt_UnidadDeclaradaDescripcion", "UNIDAD" },
                 { "txt_cantidad", cantidad }, { "txt_unidadEstadisticaCodigo", "01" }, { "txt_unidadEstadisticaDescripcion", "KILOGRAMO" }, { "txt_CantidadEstadistica", "6" },
@@ -389,14 +349,14 @@ namespace Fenrador.Tests
                 { "txt_PaisOrigenDescripcion", "CHINA" }, { "txt_CodigoPaisProcedencia", "203" }, { "txt_DescripcionPaisProcedencia", "CHINA" }, { "txt_KGNeto", "5" },
                 { "txt_KGBruto", "6" }, { "txt_EstadoMercaderiaCodigo", "N" }, { "txt_EstadoMercaderiaDescripcion", "NUEVO" }, { "txt_Filler", "F" }, { "txt_facturas", "FAC-" + id } })
                 Texto(frm, valor.Key, valor.Value);
-            Llamar(frm, "txt_Unitario_KeyDown", null, new KeyEventArgs(Keys.Return));
-            Llamar(frm, "txt_facturas_KeyDown", null, new KeyEventArgs(Keys.Return));
-            Campo<ComboBoxEdit>(frm, "cb_Factura").SelectedIndex = 0;
+            Invocar(frm, "txt_Unitario_KeyDown", null, new KeyEventArgs(Keys.Return));
+            Invocar(frm, "txt_facturas_KeyDown", null, new KeyEventArgs(Keys.Return));
+            Leer<ComboBoxEdit>(frm, "cb_Factura").SelectedIndex = 0;
         }
 
         private static string Lineas(FrmInterno frm)
         {
-            return string.Join(" | ", Campo<List<Articulo>>(frm, "listArticulosCargados").OrderBy(a => a.ID)
+            return string.Join(" | ", Leer<List<Articulo>>(frm, "listArticulosCargados").OrderBy(a => a.ID)
                 .Select(a => string.Format("{0} {1:0.##} {2:0.##} {3:0.##} {4}", a.ID_Articulo.Substring(0, 1), a.CantidadDeclarada, a.CantidadPresentacion, a.FOBTotal, a.Filler)));
         }
 
@@ -412,20 +372,20 @@ namespace Fenrador.Tests
                     Esperar(() => frm.listPresentacionesDescarga.Count(p => p.Insumo == "I" + id) == 2);
                     CargarLinea(frm, "I" + id, "100", "2");
                     int afectadas = 0;
-                    Con(() => Tecla(frm, Keys.F11), buscar => { afectadas = Campo<GridView>(buscar, "gridViewListaPresentaciones").RowCount; buscar.Close(); });
+                    Con(() => Tecla(frm, Keys.F11), buscar => { afectadas = Leer<GridView>(buscar, "gridViewListaPresentaciones").RowCount; buscar.Close(); });
                     Assert.Equal(2, afectadas);
                     Assert.Equal("I 80 80 200 EXP-P | I 20 0 200 F", Lineas(frm));
-                    Assert.Equal(new[] { 0m, 0m }, Campo<List<PresentacionDescarga>>(frm, "listPresentacionesUtilizadas").Select(p => p.Saldo));
+                    Assert.Equal(new[] { 0m, 0m }, Leer<List<PresentacionDescarga>>(frm, "listPresentacionesUtilizadas").Select(p => p.Saldo));
 
                     // F6 on each line shows its presentaciones; the remainder has none
-                    var vista = Campo<GridView>(frm, "gridViewListaArticulos");
+                    var vista = Leer<GridView>(frm, "gridViewListaArticulos");
                     var vistas = new List<int>();
                     var avisos = new List<string>();
                     foreach (int fila in new[] { 0, 1 })
                     {
                         vista.FocusedRowHandle = fila;
-                        avisos.AddRange(Con(() => Llamar(frm, "gridViewListaArticulos_KeyDown", vista, new KeyEventArgs(Keys.F6)),
-                            buscar => { vistas.Add(Campo<GridView>(buscar, "gridViewListaPresentaciones").RowCount); buscar.Close(); }));
+                        avisos.AddRange(Con(() => Invocar(frm, "gridViewListaArticulos_KeyDown", vista, new KeyEventArgs(Keys.F6)),
+                            buscar => { vistas.Add(Leer<GridView>(buscar, "gridViewListaPresentaciones").RowCount); buscar.Close(); }));
                     }
                     Assert.Equal(new[] { 2 }, vistas);
                     Assert.Equal(new[] { "Alerta" }, avisos);
@@ -446,16 +406,16 @@ namespace Fenrador.Tests
                     Con(() => Tecla(frm, Keys.F11));
                     Assert.Equal("A 10 0 20 F | B 5 0 5 F", Lineas(frm));
 
-                    var vista = Campo<GridView>(frm, "gridViewListaArticulos");
+                    var vista = Leer<GridView>(frm, "gridViewListaArticulos");
                     Elegir(vista, "ID_Articulo", "A" + id);
-                    Llamar(frm, "gridViewListaArticulos_DoubleClick", null, EventArgs.Empty);
+                    Invocar(frm, "gridViewListaArticulos_DoubleClick", null, EventArgs.Empty);
                     Assert.Equal(new[] { "Aviso" }, Con(() => Tecla(frm, Keys.F11)));
                     Texto(frm, "txt_Unitario", "3");
-                    Llamar(frm, "txt_Unitario_KeyDown", null, new KeyEventArgs(Keys.Return));
+                    Invocar(frm, "txt_Unitario_KeyDown", null, new KeyEventArgs(Keys.Return));
                     Tecla(frm, Keys.F9);
                     Assert.Equal("A 10 0 30 F | B 5 0 5 F", Lineas(frm));
 
-                    var hoja = Exportar(() => Llamar(frm, "exportarArticulosEnExcelToolStripMenuItem_Click", null, EventArgs.Empty));
+                    var hoja = Exportar(() => Invocar(frm, "exportarArticulosEnExcelToolStripMenuItem_Click", null, EventArgs.Empty));
                     Assert.Equal(new[] { "Codigo de articulo", "NCM", "Cantidad articulo", "Cantidad presentacion", "Unitario", "FOB Total", "Factura", "Filler" },
                         Fila(hoja, 1).Take(8));
                     Assert.Contains(new[] { "A" + id, "5205.11.00", "10", "0", "3", "30", "FAC-" + id, "F" }, Enumerable.Range(2, 2).Select(f => Fila(hoja, f).Take(8)));
@@ -477,13 +437,13 @@ namespace Fenrador.Tests
                 CargarLinea(frm, "I" + id, "10", "2");
                 Con(() => Tecla(frm, Keys.F11));
 
-                List<string> avisos = Con(() => Llamar(frm, "transferirASintiaToolStripMenuItem_Click", null, EventArgs.Empty), buscar =>
+                List<string> avisos = Con(() => Invocar(frm, "transferirASintiaToolStripMenuItem_Click", null, EventArgs.Empty), buscar =>
                 {
-                    Esperar(() => !Campo<Label>(buscar, "lbl_Espere").Visible);
-                    var vista = Campo<GridView>(buscar, "gridViewMainExpo");
+                    Esperar(() => !Leer<Label>(buscar, "lbl_Espere").Visible);
+                    var vista = Leer<GridView>(buscar, "gridViewMainExpo");
                     internos = Enumerable.Range(0, vista.RowCount).Select(h => vista.GetRowCellValue(h, vista.Columns[0]).ToString()).ToList();
                     Elegir(vista, "Interno", "N" + id);
-                    Llamar(buscar, "gridViewMainExpo_DoubleClick", null, EventArgs.Empty);
+                    Invocar(buscar, "gridViewMainExpo_DoubleClick", null, EventArgs.Empty);
                 });
                 Assert.Equal(new[] { "Pregunta", "Pregunta", "Aviso" }, avisos);
                 Assert.True(frm.IsDisposed);
