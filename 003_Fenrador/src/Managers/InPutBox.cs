@@ -7,7 +7,7 @@ namespace Fenrador
 {
     public class InPutBox
     {
-        public static DialogResult InputBox(string title, string promptText, ref string value)
+        public static DialogResult InputBox(string title, string promptText, ref string value, KeyPressEventHandler filtro = null)
         {
             Form form = new Form();
             Label label = new Label();
@@ -22,6 +22,8 @@ namespace Fenrador
             buttonCancel.Text = "Cancel";
             buttonOk.DialogResult = DialogResult.OK;
             buttonCancel.DialogResult = DialogResult.Cancel;
+            if (filtro != null)
+                textBox.KeyPress += filtro;
 
             label.SetBounds(9, 20, 372, 13);
             textBox.SetBounds(12, 36, 372, 20);
