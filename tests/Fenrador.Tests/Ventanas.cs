@@ -128,7 +128,10 @@ namespace Fenrador.Tests
         // The screens' handlers and controls are private: the tests reach them as the form's own events would.
         public static object Invocar(object objeto, string metodo, params object[] argumentos)
         {
-            try { return objeto.GetType().GetMethod(metodo, Miembros).Invoke(objeto, argumentos); }
+            MethodInfo m = null;
+            for (Type tipo = objeto.GetType(); m == null; tipo = tipo.BaseType)
+                m = tipo.GetMethod(metodo, Miembros | BindingFlags.DeclaredOnly);
+            try { return m.Invoke(objeto, argumentos); }
             catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
         }
 

@@ -1,6 +1,6 @@
 namespace Fenrador.WELVIVO
 {
-    partial class frmEliminarWELVIVO
+    partial class frmEliminarLineasRIPS
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -26,7 +26,6 @@ namespace Fenrador.WELVIVO
             this.label1.AutoSize = true;
             this.label1.Location = new System.Drawing.Point(12, 18);
             this.label1.Name = "label1";
-            this.label1.Text = "WELVIVO";
             // 
             // cmb_codigo
             // 
@@ -54,7 +53,7 @@ namespace Fenrador.WELVIVO
             this.btn_salir.Text = "Salir";
             this.btn_salir.Click += new System.EventHandler(this.btn_salir_Click);
             // 
-            // frmEliminarWELVIVO
+            // frmEliminarLineasRIPS
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -66,11 +65,10 @@ namespace Fenrador.WELVIVO
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.KeyPreview = true;
             this.MaximizeBox = false;
-            this.Name = "frmEliminarWELVIVO";
+            this.Name = "frmEliminarLineasRIPS";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Eliminar un WELVIVO";
-            this.Load += new System.EventHandler(this.frmEliminarWELVIVO_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmEliminarWELVIVO_KeyDown);
+            this.Load += new System.EventHandler(this.frmEliminarLineasRIPS_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmEliminarLineasRIPS_KeyDown);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -1,6 +1,6 @@
-namespace Fenrador.WELVIVO.Insumos
+namespace Fenrador.WELVIVO
 {
-    partial class frmReporteInsumos
+    partial class frmReporte
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -96,7 +96,7 @@ namespace Fenrador.WELVIVO.Insumos
             this.gridViewReporte.OptionsView.ShowFooter = true;
             this.gridViewReporte.OptionsView.ShowGroupPanel = false;
             // 
-            // frmReporteInsumos
+            // frmReporte
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -104,11 +104,10 @@ namespace Fenrador.WELVIVO.Insumos
             this.Controls.Add(this.gridControlReporte);
             this.Controls.Add(this.ribbonControl1);
             this.KeyPreview = true;
-            this.Name = "frmReporteInsumos";
+            this.Name = "frmReporte";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Reporte de Insumos";
-            this.Load += new System.EventHandler(this.frmReporteInsumos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteInsumos_KeyDown);
+            this.Load += new System.EventHandler(this.frmReporte_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporte_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.ribbonControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlReporte)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewReporte)).EndInit();
@@ -121,7 +120,7 @@ namespace Fenrador.WELVIVO.Insumos
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage1;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup1;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup2;
-        private DevExpress.XtraGrid.GridControl gridControlReporte;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridViewReporte;
+        protected DevExpress.XtraGrid.GridControl gridControlReporte;
+        protected DevExpress.XtraGrid.Views.Grid.GridView gridViewReporte;
     }
 }

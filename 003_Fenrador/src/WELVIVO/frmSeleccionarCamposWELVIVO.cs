@@ -6,9 +6,32 @@ namespace Fenrador.WELVIVO
 {
     public partial class frmSeleccionarCamposWELVIVO : Form
     {
-        public frmSeleccionarCamposWELVIVO()
+        private readonly CampoSeleccionado[] campos;
+
+        public frmSeleccionarCamposWELVIVO() : this(
+            new CampoSeleccionado("WELVIVO", "WELVIVO"),
+            new CampoSeleccionado("Codigo de Relacion", "Codigo_relacion"),
+            new CampoSeleccionado("Expediente", "Expediente"),
+            new CampoSeleccionado("Codigo de Insumo", "Codigo_insumo"),
+            new CampoSeleccionado("Cantidad de Insumo", "Cantidad_insumo_conjunto"),
+            new CampoSeleccionado("Unidad de Medida del Insumo", "ID_unidad_de_medida_insumo_conjunto"),
+            new CampoSeleccionado("Codigo de Producto", "Codigo_producto"),
+            new CampoSeleccionado("Cantidad de Producto", "Cantidad_producto"),
+            new CampoSeleccionado("Unidad de Medida del Producto", "ID_unidad_de_medida_producto"),
+            new CampoSeleccionado("Fecha de Emision", "fecha_de_emision"),
+            new CampoSeleccionado("Ensamblar: Codigo del Producto", "Codigo"),
+            new CampoSeleccionado("Ensamblar: Descripcion del Producto", "Descripcion"),
+            new CampoSeleccionado("Ensamblar: NCM del Producto", "NCM"),
+            new CampoSeleccionado("Ensamblar: Valor FOB", "valor_fob"),
+            new CampoSeleccionado("Ensamblar: Pais de Destino (numero)", "pais_destino"))
+        {
+        }
+
+        // el mismo selector sirve a las cargas de insumos y de productos, con sus campos
+        protected frmSeleccionarCamposWELVIVO(params CampoSeleccionado[] campos)
         {
             InitializeComponent();
+            this.campos = campos;
         }
 
         public class CampoSeleccionado
@@ -31,21 +54,7 @@ namespace Fenrador.WELVIVO
         {
             ArrayList lista = new ArrayList();
             lista.Add(new CampoSeleccionado("<ninguno>", "<ninguno>"));
-            lista.Add(new CampoSeleccionado("WELVIVO", "WELVIVO"));
-            lista.Add(new CampoSeleccionado("Codigo de Relacion", "Codigo_relacion"));
-            lista.Add(new CampoSeleccionado("Expediente", "Expediente"));
-            lista.Add(new CampoSeleccionado("Codigo de Insumo", "Codigo_insumo"));
-            lista.Add(new CampoSeleccionado("Cantidad de Insumo", "Cantidad_insumo_conjunto"));
-            lista.Add(new CampoSeleccionado("Unidad de Medida del Insumo", "ID_unidad_de_medida_insumo_conjunto"));
-            lista.Add(new CampoSeleccionado("Codigo de Producto", "Codigo_producto"));
-            lista.Add(new CampoSeleccionado("Cantidad de Producto", "Cantidad_producto"));
-            lista.Add(new CampoSeleccionado("Unidad de Medida del Producto", "ID_unidad_de_medida_producto"));
-            lista.Add(new CampoSeleccionado("Fecha de Emision", "fecha_de_emision"));
-            lista.Add(new CampoSeleccionado("Ensamblar: Codigo del Producto", "Codigo"));
-            lista.Add(new CampoSeleccionado("Ensamblar: Descripcion del Producto", "Descripcion"));
-            lista.Add(new CampoSeleccionado("Ensamblar: NCM del Producto", "NCM"));
-            lista.Add(new CampoSeleccionado("Ensamblar: Valor FOB", "valor_fob"));
-            lista.Add(new CampoSeleccionado("Ensamblar: Pais de Destino (numero)", "pais_destino"));
+            lista.AddRange(campos);
 
             lstCampos.DisplayMember = "Nombre";
             lstCampos.ValueMember = "Campo";

@@ -1,6 +1,6 @@
 namespace Fenrador.Beneficio
 {
-    partial class frmBuscarSIMI
+    partial class frmBuscarEntreFechas
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -86,7 +86,7 @@ namespace Fenrador.Beneficio
             this.gridViewBusqueda.DoubleClick += new System.EventHandler(this.gridViewBusqueda_DoubleClick);
             this.gridViewBusqueda.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gridViewBusqueda_KeyDown);
             // 
-            // frmBuscarSIMI
+            // frmBuscarEntreFechas
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -98,10 +98,9 @@ namespace Fenrador.Beneficio
             this.Controls.Add(this.label2);
             this.Controls.Add(this.dtp_desde);
             this.Controls.Add(this.label1);
-            this.Name = "frmBuscarSIMI";
+            this.Name = "frmBuscarEntreFechas";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Buscar SIMI";
-            this.Load += new System.EventHandler(this.frmBuscarSIMI_Load);
+            this.Load += new System.EventHandler(this.frmBuscarEntreFechas_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridControlBusqueda)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewBusqueda)).EndInit();
             this.ResumeLayout(false);

@@ -1,18 +1,14 @@
-using System;
-using System.Windows.Forms;
 using FenradorDA;
-using FenradorDA.Entidades;
 
 namespace Fenrador.WELVIVO.Insumos
 {
-    public partial class frmReporteInsumos : Form
+    public class frmReporteInsumos : frmReporte
     {
-        public frmReporteInsumos()
+        public frmReporteInsumos() : base("Reporte de Insumos", "ReporteInsumos")
         {
-            InitializeComponent();
         }
 
-        private void frmReporteInsumos_Load(object sender, EventArgs e)
+        protected override void Cargar()
         {
             gridControlReporte.DataSource = SqlFactoryDA.getInsumo(LeerDataAccess.Connection).LoadViewModificar();
             foreach (string columna in new[] { "Fila", "ID_Insumo", "Id_pais_origen", "Unidad_Estadistica", "Unidad_Estadistica_Descripcion", "Peso_Neto_Unitario" })
@@ -21,23 +17,6 @@ namespace Fenrador.WELVIVO.Insumos
             gridViewReporte.Columns["Pais_Descripcion"].Caption = "Pais de Origen";
             gridViewReporte.Columns["Codigo"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Count;
             gridViewReporte.Columns["Codigo"].SummaryItem.DisplayFormat = "Total de registros:{0}";
-            gridViewReporte.BestFitColumns();
-        }
-
-        private void btn_generarExcel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
-            Utils.ExportToExcel(gridViewReporte, "ReporteInsumos");
-        }
-
-        private void btn_SALIR_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
-            Close();
-        }
-
-        private void frmReporteInsumos_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Escape)
-                Close();
         }
     }
 }

@@ -1,19 +1,16 @@
 using System;
-using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using FenradorDA;
-using FenradorDA.Entidades;
 
 namespace Fenrador.WELVIVO.Relacion
 {
-    public partial class frmReporteWELVIVO : Form
+    public class frmReporteWELVIVO : frmReporte
     {
-        public frmReporteWELVIVO()
+        public frmReporteWELVIVO() : base("Reporte de Relacion Insumo/Producto", "ReporteWELVIVO")
         {
-            InitializeComponent();
         }
 
-        private void frmReporteWELVIVO_Load(object sender, EventArgs e)
+        protected override void Cargar()
         {
             gridControlReporte.DataSource = SqlFactoryDA._getWelvivoDA(LeerDataAccess.Connection).LoadGrillaMain(null, null, null, null, null);
             string[] columnas = { "WELVIVO1", "Codigo_de_relacion", "Expediente", "Codigo_producto", "Cantidad_producto", "Codigo_insumo",
@@ -29,23 +26,6 @@ namespace Fenrador.WELVIVO.Relacion
             }
             gridViewReporte.Columns["WELVIVO1"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Count;
             gridViewReporte.Columns["WELVIVO1"].SummaryItem.DisplayFormat = "Total de registros:{0}";
-            gridViewReporte.BestFitColumns();
-        }
-
-        private void btn_generarExcel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
-            Utils.ExportToExcel(gridViewReporte, "ReporteWELVIVO");
-        }
-
-        private void btn_SALIR_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
-            Close();
-        }
-
-        private void frmReporteWELVIVO_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Escape)
-                Close();
         }
     }
 }

@@ -1,6 +1,6 @@
 namespace Fenrador.WELVIVO.Relacion.Auxiliar
 {
-    partial class frmCodigosDeInsumo
+    partial class frmCodigos
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -40,18 +40,17 @@ namespace Fenrador.WELVIVO.Relacion.Auxiliar
             this.gridView1.DoubleClick += new System.EventHandler(this.gridView1_DoubleClick);
             this.gridView1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gridView1_KeyDown);
             // 
-            // frmCodigosDeInsumo
+            // frmCodigos
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(600, 420);
             this.Controls.Add(this.gridControl1);
             this.KeyPreview = true;
-            this.Name = "frmCodigosDeInsumo";
+            this.Name = "frmCodigos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Codigos de Insumo";
-            this.Load += new System.EventHandler(this.frmCodigosDeInsumo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCodigosDeInsumo_KeyDown);
+            this.Load += new System.EventHandler(this.frmCodigos_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCodigos_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             this.ResumeLayout(false);
