@@ -209,17 +209,13 @@ namespace Fenrador.Tests
             Con(() => Invocar(frm, "btn_BuscarExcel_ItemClick", null, null), dialogo =>
             {
                 visto = visto ?? DateTime.Now;
-                File.AppendAllText("/tmp/desc/trace.log", "items " + Ventanas.Controles(dialogo).OfType<ListView>().Single().Items.Count + " " + (DateTime.Now - visto.Value).TotalMilliseconds + "\n");
                 if (DateTime.Now < visto.Value.AddSeconds(2))
                     return false;
                 object archivos = Leer(dialogo, "owner");
                 ((ComboBox)Leer(archivos, "fileNameComboBox")).Text = archivo;
-                File.AppendAllText("/tmp/desc/trace.log", "click\n");
                 ((Button)Leer(archivos, "openSaveButton")).PerformClick();
-                File.AppendAllText("/tmp/desc/trace.log", "clicked\n");
                 return true;
             });
-            File.AppendAllText("/tmp/desc/trace.log", "abierto\n");
             File.Delete(archivo);
             var grilla = (DataGridView)Leer(frm, "DGV_Excel");
             for (int i = 0; i < campos.Length; i++)
