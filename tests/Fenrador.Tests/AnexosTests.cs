@@ -115,11 +115,8 @@ namespace Fenrador.Tests
             DateTime hoy = DateTime.Now;
             string personal = Environment.GetFolderPath(Environment.SpecialFolder.Personal), dia = hoy.Year + "_" + hoy.Month + "_" + hoy.Day;
             string carpeta = Path.Combine(personal, "anexos_" + dia, empresa);
-            // UnirPDF names that folder with Windows separators: on this platform that is one other directory, which the test makes
-            string unida = personal + "\\anexos_" + dia + "\\" + empresa, servidor = ConfigurationManager.AppSettings["RutaServer"];
-            string copia = servidor + "\\anexos_" + hoy.ToShortDateString().Replace("/", "_") + "\\" + empresa;
-            Directory.CreateDirectory(unida);
-            archivos.AddRange(new[] { carpeta, unida, copia });
+            string copia = ConfigurationManager.AppSettings["RutaServer"] + "\\anexos_" + hoy.ToShortDateString().Replace("/", "_") + "\\" + empresa;
+            archivos.AddRange(new[] { carpeta, copia });
             Usar(() =>
             {
                 var anexos = new frmAllAnexos(empresa, new List<string> { descarga });
@@ -136,7 +133,7 @@ namespace Fenrador.Tests
                 Assert.Contains(dato, uno);
             Assert.Contains("EC3" + id, dos);
             Assert.DoesNotContain("EC1" + id, dos);
-            string todas = TextoPdf(unida + "/AnexosUnidos_" + empresa + ".pdf");
+            string todas = TextoPdf(Path.Combine(carpeta, "AnexosUnidos_" + empresa + ".pdf"));
             Assert.Equal(uno + dos, todas);
             Assert.Equal(todas, TextoPdf(copia + "/AnexosUnidos_" + empresa + ".pdf"));
             Assert.Equal("1 1 1", Impreso("0001"));

@@ -36,7 +36,7 @@ namespace FenradorDA.Entidades {
                 string year = DateTime.Now.Year.ToString();
                 string month = DateTime.Now.Month.ToString();
                 string day = DateTime.Now.Day.ToString();
-                string localFolder = (Environment.GetFolderPath(Environment.SpecialFolder.Personal) + ("\\anexos_" + (year + ("_" + (month + ("_" + (day + ("\\" + Importador))))))));
+                string localFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "anexos_" + year + "_" + month + "_" + day, Importador);
                 SaveFileDialog localDialog = new SaveFileDialog();
                 localDialog.FileName = (localFolder + ("/AnexosUnidos_" + (Importador + ".pdf")));
                 FileStream localFile = new FileStream(localDialog.FileName, FileMode.Create);
