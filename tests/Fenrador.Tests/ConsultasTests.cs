@@ -157,12 +157,15 @@ namespace Fenrador.Tests
         {
             Db.Ejecutar("INSERT INTO WELVIVO_RIPS (WELVIVO, CODIGO_RELACION, CODIGO_INSUMO, CANTIDAD_INSUMO_CONJUNTO, CODIGO_PRODUCTO, CANTIDAD_PRODUCTO)"
                 + " VALUES ('W" + id + "', 'R1', 'INS" + id + "', 2, 'PROD" + id + "', 1)");
-            List<string> avisos = CargarDespachos(
+            // first a sheet whose row 2 is wrong, then, in the same window, the right one
+            List<string> avisos = CargarDespachos(new[] {
+                new object[] { Impo, "1", "-", "INS" + id, new DateTime(2024, 5, 2), "N", 100, 30, 0, "1", "SIMI" + id },
+                new object[] { Impo, "2", "-", "INS" + id, new DateTime(2024, 5, 2), "N", "cien", 0, 0, "1", "" } }, new[] {
                 new object[] { Impo, "1", "-", "INS" + id, new DateTime(2024, 5, 2), "N", 100, 30, 0, "1", "SIMI" + id },
                 new object[] { "", "2", "-", "INS" + id, new DateTime(2024, 5, 2), "N", 10, 0, 0, "1", "" },
                 new object[] { Impo, "4", "-", "", new DateTime(2024, 5, 2), "N", 10, 0, 0, "1", "" },
-                new object[] { Impo, "3", "2", "INS" + id + "B", new DateTime(2024, 5, 2), "S", 0, 0, 25, "73", "" });
-            Assert.Equal(new[] { "Fin del proceso" }, avisos);
+                new object[] { Impo, "3", "2", "INS" + id + "B", new DateTime(2024, 5, 2), "S", 0, 0, 25, "73", "" } });
+            Assert.Equal(new[] { "Excel Invalido", "Fin del proceso" }, avisos);
             var filas = new List<string>();
             using (var c = new System.Data.SqlClient.SqlConnection(Db.Conexion))
             {
@@ -179,7 +182,7 @@ namespace Fenrador.Tests
         public void DespachosRechazaImportacionesQueYaEstanEnStock()
         {
             Db.Ejecutar("INSERT INTO WELVIVO_STOCK (IDN_DESPACHO, NUMERO_DE_ITEM, NRO_SUBITEM, CODIGO_DE_INSUMO) VALUES ('" + Impo + "', '0001', '-', 'INS" + id + "')");
-            List<string> avisos = CargarDespachos(new object[] { Impo, "0001", "-", "INS" + id, new DateTime(2024, 5, 2), "N", 100, 0, 0, "1", "SIMI" + id });
+            List<string> avisos = CargarDespachos(new[] { new object[] { Impo, "0001", "-", "INS" + id, new DateTime(2024, 5, 2), "N", 100, 0, 0, "1", "SIMI" + id } });
             Assert.Equal(new[] { "Advertencia" }, avisos);
             Assert.Equal(1, Db.Escalar("SELECT COUNT(*) FROM WELVIVO_STOCK WHERE IDN_DESPACHO = '" + Impo + "'"));
         }
@@ -275,9 +278,13 @@ namespace Fenrador.Tests
                 {
                     Fijar(beneficios, "simi", "24001SIMI" + id);
                     Fijar(beneficios, "autorizacion", "AUT" + id);
-                    Invocar(beneficios, "btn_procesar_ItemClick", null, null);
                     GridControl grilla = Ventanas.Controles(beneficios).OfType<GridControl>().Single();
-                    Esperar(() => grilla.DataSource != null);
+                    for (int corrida = 0; corrida < 2; corrida++) // a second run in the same window gives the same rows
+                    {
+                        grilla.DataSource = null;
+                        Invocar(beneficios, "btn_procesar_ItemClick", null, null);
+                        Esperar(() => grilla.DataSource != null);
+                    }
                     beneficio = (List<FenradorDA.Entidades.Stock>)grilla.DataSource;
                     Invocar(beneficios, "btn_export_ItemClick", null, null);
                 }
@@ -325,21 +332,14 @@ namespace Fenrador.Tests
                     + " VALUES (" + linea + ")");
         }
 
-        // Ribbon "Despachos": "Buscar Excel" on a sheet with `filas` and no titles, F1 on each column names it in the
-        // picker (the fields in the order of the rows), F11 processes it. Returns the captions of the messages shown.
-        private List<string> CargarDespachos(params object[][] filas)
+        // Ribbon "Despachos", for each sheet in turn in the same window: "Buscar Excel" on the sheet's rows (no titles), F1 on
+        // each column names it in the picker (the fields in the order of the rows), F11 processes it. Returns the captions of
+        // the messages shown.
+        private List<string> CargarDespachos(params object[][][] hojas)
         {
             string[] campos = { "Despacho", "Item", "SubItem", "Insumo", "Fecha de Of", "Existencia", "Cantidad Item", "Cantidad Descargada Item", "Cantidad SubItem", "Codigo Aduana", "SIMI" };
             string archivo = Archivo(".xlsx");
-            using (var libro = new XLWorkbook())
-            {
-                var hoja = libro.AddWorksheet("Hoja1");
-                for (int f = 0; f < filas.Length; f++)
-                    for (int c = 0; c < filas[f].Length; c++)
-                        hoja.Cell(f + 1, c + 1).Value = XLCellValue.FromObject(filas[f][c] as string == "" ? null : filas[f][c], null);
-                libro.SaveAs(archivo);
-            }
-            var campo = new Queue<string>(campos);
+            var campo = new Queue<string>(hojas.SelectMany(h => campos));
             var titulos = new List<string>();
             Exception fallo = null;
             Con(() =>
@@ -353,15 +353,26 @@ namespace Fenrador.Tests
                     {
                         try
                         {
-                        Invocar(carga, "btn_BuscarExcel_ItemClick", null, null);
-                        DataGridView grilla = Leer<DataGridView>(carga, "DGV_Excel");
-                        for (int i = 0; i < campos.Length; i++)
+                        foreach (object[][] filas in hojas)
                         {
-                            grilla.ClearSelection();
-                            grilla.Columns[i].Selected = true;
-                            Invocar(carga, "frmCargarDespachosConExcel_KeyDown", carga, new KeyEventArgs(Keys.F1));
+                            using (var libro = new XLWorkbook())
+                            {
+                                var hoja = libro.AddWorksheet("Hoja1");
+                                for (int f = 0; f < filas.Length; f++)
+                                    for (int c = 0; c < filas[f].Length; c++)
+                                        hoja.Cell(f + 1, c + 1).Value = XLCellValue.FromObject(filas[f][c] as string == "" ? null : filas[f][c], null);
+                                libro.SaveAs(archivo);
+                            }
+                            Invocar(carga, "btn_BuscarExcel_ItemClick", null, null);
+                            DataGridView grilla = Leer<DataGridView>(carga, "DGV_Excel");
+                            for (int i = 0; i < campos.Length; i++)
+                            {
+                                grilla.ClearSelection();
+                                grilla.Columns[i].Selected = true;
+                                Invocar(carga, "frmCargarDespachosConExcel_KeyDown", carga, new KeyEventArgs(Keys.F1));
+                            }
+                            Invocar(carga, "frmCargarDespachosConExcel_KeyDown", carga, new KeyEventArgs(Keys.F11));
                         }
-                        Invocar(carga, "frmCargarDespachosConExcel_KeyDown", carga, new KeyEventArgs(Keys.F11));
                         }
                         catch (Exception e) { fallo = e; }
                         if (!carga.IsDisposed)

@@ -58,7 +58,7 @@ namespace Fenrador.Tests
         {
             List<string> lineas = null;
             Form descarga = Abrir(() => new frmDescargarStockAutomaticamente(), Expo, Producto, 10, DateTime.Today.AddDays(-10), DateTime.Today.AddDays(-5));
-            List<string> avisos = Con(() => Invocar(descarga, "btn_procesarExcel_ItemClick", null, null), Procesar(ventana =>
+            List<string> avisos = Con(() => F11(descarga), Procesar(ventana =>
             {
                 GridView vista = (GridView)Leer(ventana, "gridViewDespachosAdescargar");
                 lineas = Enumerable.Range(0, vista.RowCount).Select(i => string.Format(CultureInfo.InvariantCulture, "{0} {1:0.##} {2:0.##}",
@@ -69,20 +69,23 @@ namespace Fenrador.Tests
             Assert.Equal(new[] { "Aguardando la confirmacion del usuario", "Stock Actualizado" }, avisos);
             Assert.Equal(75m, Db.Escalar("SELECT DISPONIBLE_ITEM_STOCK FROM WELVIVO_STOCK WHERE EC_EXPO = '" + Expo + "' AND CANTIDAD_EXPO = 25"));
             Assert.Equal(75m, Db.Escalar("SELECT disponible_item FROM V_ALLSTOCK_DESPACHOS WHERE despacho = '" + Impo + "'"));
-        }
-
-        [Fact]
-        public void ExportacionYaDescargadaSeRechazaYSeExportaAExcel()
-        {
-            Db.Ejecutar("INSERT INTO WELVIVO_STOCK (IDN_DESPACHO, NUMERO_DE_ITEM, NRO_SUBITEM, CODIGO_DE_INSUMO, EC_EXPO, CODIGO_DE_PRODUCTO)"
-                + " VALUES ('" + Impo + "', '0001', '-', '" + Insumo + "', '" + Expo + "', '" + Producto + "')");
+            // F11 again, on the same Excel in the same window: refused, and its one line alone goes to the Excel of those already discharged
             string archivo = Path.Combine(Path.GetTempPath(), "ya-descargadas-" + id + ".xlsx");
-            Form descarga = Abrir(() => new frmDescargarStockAutomaticamente(), Expo, Producto, 10, DateTime.Today.AddDays(-10), DateTime.Today.AddDays(-5));
-            List<string> avisos = Con(() => Invocar(descarga, "btn_procesarExcel_ItemClick", null, null), Elegir(archivo));
-            Assert.Equal(new[] { "Advertencia" }, avisos);
+            Assert.Equal(new[] { "Advertencia" }, Con(() => F11(descarga), Elegir(archivo)));
             DataTable hoja = new Excel2DataSet(archivo).getDataSet().Tables[0];
             File.Delete(archivo);
-            Assert.Contains(Expo, hoja.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray).Select(Convert.ToString));
+            Assert.Single(hoja.Rows.Cast<DataRow>().Where(r => r.ItemArray.Select(Convert.ToString).Contains(Expo)));
+            // then another export (Buscar Excel, F11) in the same window: only its own line is allocated
+            Abrir(() => descarga, Expo + "B", Producto, 10, DateTime.Today.AddDays(-10), DateTime.Today.AddDays(-5));
+            Con(() => F11(descarga), Procesar(ventana =>
+            {
+                GridView vista = (GridView)Leer(ventana, "gridViewDespachosAdescargar");
+                lineas = Enumerable.Range(0, vista.RowCount).Select(i => string.Format(CultureInfo.InvariantCulture, "{0} {1:0.##}",
+                    vista.GetRowCellValue(i, "Ec_expo"), vista.GetRowCellValue(i, "Cantidad_expo"))).ToList();
+                ventana.Close();
+            }));
+            Assert.Equal(new[] { Expo + "B 25" }, lineas);
+            Ventanas.EnHiloDeVentanas(descarga.Close);
         }
 
         [Fact]
@@ -256,6 +259,12 @@ namespace Fenrador.Tests
                 ventana.BeginInvoke((Action)(() => procesada(ventana)));
                 return true;
             };
+        }
+
+        // F11 processes the sheet and leaves the window open (the ribbon's "Procesar" closes it).
+        private static void F11(Form descarga)
+        {
+            Invocar(descarga, "frmDescargarStockConExcel_KeyDown", descarga, new KeyEventArgs(Keys.F11));
         }
 
         private static Func<Form, bool> Elegir(string archivo)

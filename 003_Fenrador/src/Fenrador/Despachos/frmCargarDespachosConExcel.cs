@@ -191,6 +191,7 @@ namespace Fenrador.Despachos
                 else
                 {
                     int intContador = 0;
+                    _listDespachos.Clear();
                     foreach (DataRow dr in Excel.Rows)
                     {
                         if (intContador != 0)

@@ -25,6 +25,8 @@ namespace Fenrador.Stock
         {
 
             this._listExcelExportacion = _listExcelExportacion;
+            _listExcelExportacionInsumos.Clear();
+            _listInsumosNecesariosParaEstaDescarga.Clear();
 
             List<ExcelDescarga> listExcelExportaciones = new List<ExcelDescarga>();
 

@@ -81,6 +81,9 @@ namespace Fenrador.Beneficio
         {
             if(!string.IsNullOrEmpty(simi) && !string.IsNullOrEmpty(autorizacion))
             {
+                _listDescargaEnStock.Clear();
+                _listSaldosDeInsumos.Clear();
+                _listInsumosPendientes.Clear();
                 SetIndeterminado(true);
                 SetVisible(true);
                 await loadAllStock();

@@ -172,6 +172,7 @@ namespace Fenrador.Stock.DescargaAutomatica
 
         private void ProcesarColumasDeLaGrilla()
         {
+            _listExcelExportacion.Clear();
             if (!string.IsNullOrEmpty(_ArchivoExcel) && Excel != null && Excel.Rows.Count > 0)
             {
                 DataRow filaSeleccionada = Excel.Rows[0];
