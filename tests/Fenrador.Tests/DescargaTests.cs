@@ -208,17 +208,7 @@ namespace Fenrador.Tests
                     hoja.Cell(1, c + 1).Value = XLCellValue.FromObject(fila[c], null);
                 libro.SaveAs(archivo);
             }
-            DateTime? visto = null;
-            Con(() => Invocar(frm, "btn_BuscarExcel_ItemClick", null, null), dialogo =>
-            {
-                visto = visto ?? DateTime.Now;
-                if (DateTime.Now < visto.Value.AddSeconds(2))
-                    return false;
-                object archivos = Leer(dialogo, "owner");
-                ((ComboBox)Leer(archivos, "fileNameComboBox")).Text = archivo;
-                ((Button)Leer(archivos, "openSaveButton")).PerformClick();
-                return true;
-            });
+            Con(() => Invocar(frm, "btn_BuscarExcel_ItemClick", null, null), Elegir(archivo));
             File.Delete(archivo);
             var grilla = (DataGridView)Leer(frm, "DGV_Excel");
             for (int i = 0; i < campos.Length; i++)
