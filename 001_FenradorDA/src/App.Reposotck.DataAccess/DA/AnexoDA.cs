@@ -65,7 +65,7 @@ namespace FenradorDA.DA
                             anex_ = loadOnlyFechaLiberado(dr);
                         }
 
-                        if (string.IsNullOrEmpty(anex_.Despacho1))
+                        if (string.IsNullOrEmpty(anex_.Despacho1) || Convert.ToDateTime(anex_.Fecha_De_cumplido) == DateTime.MinValue)
                         {
                             return null;
                         }
@@ -98,11 +98,11 @@ namespace FenradorDA.DA
                         cmd.Connection = cn;
                         cmd.CommandType = CommandType.StoredProcedure;
                         cmd.CommandTimeout = 90;
-                        if (desde.ToString() == "01/01/0001 0:00:00")
+                        if (!desde.HasValue || desde.Value == DateTime.MinValue)
                             cmd.Parameters.AddWithValue("@fecha_desde", DBNull.Value);
                         else
                             cmd.Parameters.AddWithValue("@fecha_desde", desde);
-                        if (hasta.ToString() == "01/01/0001 0:00:00")
+                        if (!hasta.HasValue || hasta.Value == DateTime.MinValue)
                             cmd.Parameters.AddWithValue("@fecha_hasta", DateTime.Now);
                         else
                             cmd.Parameters.AddWithValue("@fecha_hasta", hasta);
