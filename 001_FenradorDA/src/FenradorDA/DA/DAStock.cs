@@ -846,13 +846,13 @@ namespace FenradorDA.DA
                         decimal cantidad_descargada_item_original = s.Cantidad_descargada_item_original;
                         string existencia_subitem = s.Existencia_subitem;
                         decimal cantidad_subitem_original = s.Cantidad_subitem_original;
-                        decimal cantidad_descargada_subitem_original = s.Cantidad_descargada_subitem_stock;
+                        decimal cantidad_descargada_subitem_original = s.Cantidad_descargada_subitem_original;
                         string _codigo_de_insumo = s.Codigo_de_insumo;
                         decimal disponible_item_original = s.Disponible_item_original;
                         decimal disponible_subitem_original = s.Disponible_subitem_original;
                         string _codigo_de_producto = s.Codigo_de_producto;
                         decimal cantidad_descargada_item_stock = s.Cantidad_descargada_item_stock;
-                        decimal cantidad_descargada_subitem_stock = s.Cantidad_descargada_subitem_original;
+                        decimal cantidad_descargada_subitem_stock = s.Cantidad_descargada_subitem_stock;
                         string ec_expo = s.Ec_expo;
                         int ec_item = s.Ec_item;
                         int ec_subitem = s.Ec_subitem;
@@ -1092,13 +1092,13 @@ namespace FenradorDA.DA
                             decimal cantidad_descargada_item_original = s.Cantidad_descargada_item_original;
                             string existencia_subitem = s.Existencia_subitem;
                             decimal cantidad_subitem_original = s.Cantidad_subitem_original;
-                            decimal cantidad_descargada_subitem_original = s.Cantidad_descargada_subitem_stock;
+                            decimal cantidad_descargada_subitem_original = s.Cantidad_descargada_subitem_original;
                             string _codigo_de_insumo = s.Codigo_de_insumo;
                             decimal disponible_item_original = s.Disponible_item_original;
                             decimal disponible_subitem_original = s.Disponible_subitem_original;
                             string _codigo_de_producto = s.Codigo_de_producto;
                             decimal cantidad_descargada_item_stock = s.Cantidad_descargada_item_stock;
-                            decimal cantidad_descargada_subitem_stock = s.Cantidad_descargada_subitem_original;
+                            decimal cantidad_descargada_subitem_stock = s.Cantidad_descargada_subitem_stock;
                             string ec_expo = s.Ec_expo;
                             int ec_item = s.Ec_item;
                             int ec_subitem = s.Ec_subitem;
@@ -1451,11 +1451,11 @@ namespace FenradorDA.DA
                         {
                             command.Parameters.AddWithValue("@_remito", remito);
                         }
-                        command.Parameters.AddWithValue("@_fecha_de_oficializacion", DBNull.Value);
-                        command.Parameters.AddWithValue("@_fecha_de_cumplido", DBNull.Value);
-                        command.Parameters.AddWithValue("@_fecha_de_vencimiento", DBNull.Value);
-                        command.Parameters.AddWithValue("@_desde", DBNull.Value);
-                        command.Parameters.AddWithValue("@_hasta", DBNull.Value);
+                        command.Parameters.AddWithValue("@_fecha_de_oficializacion", (object)fecha_de_oficializacion ?? DBNull.Value);
+                        command.Parameters.AddWithValue("@_fecha_de_cumplido", (object)fecha_de_cumplido ?? DBNull.Value);
+                        command.Parameters.AddWithValue("@_fecha_de_vencimiento", (object)fecha_de_vencimiento ?? DBNull.Value);
+                        command.Parameters.AddWithValue("@_desde", (object)desde ?? DBNull.Value);
+                        command.Parameters.AddWithValue("@_hasta", (object)hasta ?? DBNull.Value);
                         #endregion
                         command.CommandText = "SP_SEARCH_STOCK_DINAMICALLY";
                         dr = command.ExecuteReader();
