@@ -230,7 +230,8 @@ namespace FenradorDA.DA
         /// <returns></returns>
         public bool ExisteNcm(string Ncm)
         {
-            return GetAllNCMfromDatabase().Any(n => n.PA == Ncm);
+            List<NCM> ncms = GetAllNCMfromDatabase();
+            return ncms != null && ncms.Any(n => n.PA == Ncm);
         }
 
         /// <summary>
