@@ -306,6 +306,7 @@ namespace FenradorDA.DA
                         conn.Open();
                         cmd.Connection = conn;
                         cmd.CommandType = CommandType.StoredProcedure;
+                        cmd.Parameters.AddWithValue("@fila", fila);
                         cmd.CommandText = "SP_DELETE_PRODUCTO";
                         cmd.ExecuteNonQuery();
                     }
