@@ -170,12 +170,12 @@ namespace Fenrador.Tests
             using (var c = new System.Data.SqlClient.SqlConnection(Db.Conexion))
             {
                 c.Open();
-                var lector = new System.Data.SqlClient.SqlCommand("SELECT NUMERO_DE_ITEM, NRO_SUBITEM, WELVIVO, DISPONIBLE_ITEM_STOCK, COD_ADUANA, SIMI, FECHA_DE_VENCIMIENTO"
+                var lector = new System.Data.SqlClient.SqlCommand("SELECT NUMERO_DE_ITEM, NRO_SUBITEM, WELVIVO, DISPONIBLE_ITEM_STOCK, CANTIDAD_DESCARGADA_SUBITEM_ORIGINAL, COD_ADUANA, SIMI, FECHA_DE_VENCIMIENTO"
                     + " FROM WELVIVO_STOCK WHERE IDN_DESPACHO = '" + Impo + "' ORDER BY NUMERO_DE_ITEM", c).ExecuteReader();
                 while (lector.Read())
-                    filas.Add(string.Join(" ", Enumerable.Range(0, 6).Select(i => Convert.ToString(lector[i]))) + " " + lector.GetDateTime(6).ToString("yyyy-MM-dd"));
+                    filas.Add(string.Join(" ", Enumerable.Range(0, 7).Select(i => Convert.ToString(lector[i]))) + " " + lector.GetDateTime(7).ToString("yyyy-MM-dd"));
             }
-            Assert.Equal(new[] { "0001 - W" + id + " 70.00000 001 SIMI" + id + " 2025-04-02", "0003 0002  0.00000 073  2025-04-02" }, filas);
+            Assert.Equal(new[] { "0001 - W" + id + " 70.00000 0.00000 001 SIMI" + id + " 2025-04-02", "0003 0002  0.00000 0.00000 073  2025-04-02" }, filas);
         }
 
         [Fact]

@@ -253,7 +253,7 @@ namespace FenradorDA.DA
                                 cmd.Parameters.AddWithValue("@CANTIDAD_DESCARGADA_ITEM_STOCK", (CANTIDAD_EXPO));
                                 cmd.Parameters.AddWithValue("@EXISTENCIA_SUBITEM", EXISTENCIA);
                                 cmd.Parameters.AddWithValue("@CANTIDAD_SUBITEM_ORIGINAL", cant_subItem);
-                                cmd.Parameters.AddWithValue("@CANTIDAD_DESCARGADA_SUBITEM_ORIGINAL", CANTIDAD_OBTENIDA_ITEM);
+                                cmd.Parameters.AddWithValue("@CANTIDAD_DESCARGADA_SUBITEM_ORIGINAL", cantidad_descargada_subitem);
                                 cmd.Parameters.AddWithValue("@CANTIDAD_DESCARGADA_SUBITEM_STOCK", (cantidad_descargada_subitem));
                                 cmd.Parameters.AddWithValue("@CODIGO_DE_INSUMO", CODIGO_DE_INSUMO);
                                 cmd.Parameters.AddWithValue("@DISPONIBLE_ITEM_ORIGINAL", DISPONIBLE_ITEM_ORIGINAL);
@@ -616,7 +616,7 @@ namespace FenradorDA.DA
                 item.Posicion_arancelaria = dr["posicion_arancelaria"].ToString();
             }
 
-            if (!Convert.IsDBNull(dr["fecha_imponible"].ToString()))
+            if (!Convert.IsDBNull(dr["fecha_imponible"]))
             {
                 item.Fecha_imponible = Convert.ToDateTime(dr["fecha_imponible"]);
             }
@@ -632,7 +632,7 @@ namespace FenradorDA.DA
             {
                 item.Peso_neto_kgr = Convert.ToDouble(dr["peso_neto_kgr"]);
             }
-            if (!Convert.IsDBNull(dr["pais_origen"].ToString()))
+            if (!Convert.IsDBNull(dr["pais_origen"]))
             {
                 item.Pais_origen = Convert.ToInt32(dr["pais_origen"]);
             }
