@@ -37,6 +37,7 @@ namespace FenradorDA.Entidades {
                 string month = DateTime.Now.Month.ToString();
                 string day = DateTime.Now.Day.ToString();
                 string localFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "anexos_" + year + "_" + month + "_" + day, Importador);
+                Directory.CreateDirectory(localFolder);
                 SaveFileDialog localDialog = new SaveFileDialog();
                 localDialog.FileName = (localFolder + ("/AnexosUnidos_" + (Importador + ".pdf")));
                 FileStream localFile = new FileStream(localDialog.FileName, FileMode.Create);
