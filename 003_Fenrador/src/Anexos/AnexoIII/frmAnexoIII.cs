@@ -112,8 +112,10 @@ namespace Fenrador.Anexos.AnexoIII
             }
             else
             {
-                actualizarEstadoAnexoImpresion();
-                rv_AnexoIII.PrintDialog();
+                if (rv_AnexoIII.PrintDialog() == DialogResult.OK)
+                {
+                    actualizarEstadoAnexoImpresion();
+                }
             }
         }
 
@@ -156,6 +158,7 @@ namespace Fenrador.Anexos.AnexoIII
                     ReportDataSource rds = new ReportDataSource();
                     rds.Name = "Datos";
                     rds.Value = SqlFactoryDA.getAnexosDA(LeerDataAccess.Connection).getDespachosDetalleAnexoIII(_listAnexo, anexo);
+                    this.rv_AnexoIII.LocalReport.DataSources.Clear();
                     this.rv_AnexoIII.LocalReport.DataSources.Add(rds);
                     this.rv_AnexoIII.RefreshReport();
                 }
@@ -198,8 +201,8 @@ namespace Fenrador.Anexos.AnexoIII
             }
             else
             {
-                actualizarEstadoAnexoImpresion();
                 Utils.ExportToPDF(rv_AnexoIII, "AnexoIII.pdf");
+                actualizarEstadoAnexoImpresion();
             }
         }
 
