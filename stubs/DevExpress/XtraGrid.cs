@@ -193,6 +193,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsFilter OptionsFilter { get; } = new ColumnViewOptionsFilter();
 
         public int RowCount => Rows.Count;
+        public int DataRowCount => Rows.Count;
         public int SelectedRowsCount => IsValid(focused) ? 1 : 0;
         public int[] GetSelectedRows() => IsValid(focused) ? new[] { focused } : new int[0];
 

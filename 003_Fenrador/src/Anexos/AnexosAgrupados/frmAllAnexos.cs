@@ -181,6 +181,7 @@ namespace Fenrador.Anexos.AnexosAgrupados
             }
             catch (Exception ex)
             {
+                if (generarPDFautomaticamente) throw;
                 MessageBox.Show(ex.ToString());
                 Utils.setError(ex, "Error al generar las presentaciones");
             }
@@ -382,7 +383,15 @@ namespace Fenrador.Anexos.AnexosAgrupados
 
         private void frmAllAnexos_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.salir();
+            if (this.generando)
+            {
+                var result = System.Windows.Forms.MessageBox.Show("Se estan generando las presentaciones. Salir en este momento implica cancelar y volver a comenzar el proceso ¿Esta seguro de continuar?", "Alerta", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                if (result != System.Windows.Forms.DialogResult.Yes)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+            }
             this.actualizarAnexosParaGenerarByUser();
         }
 
@@ -431,8 +440,8 @@ namespace Fenrador.Anexos.AnexosAgrupados
             }
             else
             {
-                this.actualizarEstadoAnexoImpreso(false);
                 Utils.ExportToPDF(this.rv_AllAnexos, "Presentaciones agrupadas.pdf");
+                this.actualizarEstadoAnexoImpreso(false);
             }
         }
 
@@ -466,8 +475,8 @@ namespace Fenrador.Anexos.AnexosAgrupados
             }
             else
             {
-                this.actualizarEstadoAnexoImpreso(false);
-                this.rv_AllAnexos.PrintDialog();
+                if (this.rv_AllAnexos.PrintDialog() == DialogResult.OK)
+                    this.actualizarEstadoAnexoImpreso(false);
             }
         }
 
@@ -483,6 +492,7 @@ namespace Fenrador.Anexos.AnexosAgrupados
                 var result = System.Windows.Forms.MessageBox.Show("Se estan generando las presentaciones. Salir en este momento implica cancelar y volver a comenzar el proceso ¿Esta seguro de continuar?", "Alerta", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                 if (result == System.Windows.Forms.DialogResult.Yes)
                 {
+                    this.generando = false;
                     this.Close();
                 }
                 else
@@ -619,7 +629,12 @@ namespace Fenrador.Anexos.AnexosAgrupados
             try
             {
                 this.empresa = "";
-                foreach (Despacho e in this.listPresentaciones)
+                List<Despacho> presentacionesVisibles = new List<Despacho>();
+                for (int i = 0; i < this.gridViewDespacho.DataRowCount; i++)
+                {
+                    presentacionesVisibles.Add((Despacho)this.gridViewDespacho.GetRow(i));
+                }
+                foreach (Despacho e in presentacionesVisibles)
                 {
                     this.anexo = e;
                     if (this.anexo.Despacho1 != null || this.anexo.Item != null || this.anexo.Subitem != null)
@@ -650,6 +665,8 @@ namespace Fenrador.Anexos.AnexosAgrupados
             catch (Exception ex)
             {
                 MessageBox.Show("No se pueden generar los anexos.\n" + ex.Message.ToString(), "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                this.bloquearControles(false);
+                this.generando = false;
                 Utils.setError(ex, "No se pueden generar los anexos.");
             }
 
