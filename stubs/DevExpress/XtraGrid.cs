@@ -203,6 +203,7 @@ namespace DevExpress.XtraGrid.Views.Base
             set { focused = value; grid?.ShowFocused(); }
         }
 
+        public bool IsValidRowHandle(int rowHandle) => IsValid(rowHandle);
         public object GetRow(int rowHandle) => IsValid(rowHandle) ? list[Rows[rowHandle]] : null;
         public object GetFocusedRow() => GetRow(focused);
         public DataRow GetFocusedDataRow() => (GetFocusedRow() as DataRowView)?.Row;

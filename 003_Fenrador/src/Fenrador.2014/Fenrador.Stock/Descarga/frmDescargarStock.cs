@@ -186,6 +186,8 @@ namespace Fenrador.Stock.Descarga
         /// </summary>
         private void CargarProductoYrip()
         {
+            if (!gridViewProductos.IsValidRowHandle(gridViewProductos.FocusedRowHandle))
+                return;
             string cantidad_necesaria = "";
             if (InPutBox.InputBox("Introduzca la cantidad necesaria", "Producto", ref cantidad_necesaria) == DialogResult.OK)
             {
