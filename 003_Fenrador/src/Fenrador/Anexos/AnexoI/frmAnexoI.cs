@@ -45,8 +45,8 @@ namespace Fenrador.Anexos.AnexoI
             }
             else
             {
-                actualizarEstadoAnexoImpreso();
-                rv_AnexoI.PrintDialog();
+                if (rv_AnexoI.PrintDialog() == DialogResult.OK)
+                    actualizarEstadoAnexoImpreso();
             }
         }
 
@@ -210,8 +210,8 @@ namespace Fenrador.Anexos.AnexoI
             }
             else
             {
-                actualizarEstadoAnexoImpreso();
                 Utils.ExportToPDF(rv_AnexoI, "AnexoI.pdf");
+                actualizarEstadoAnexoImpreso();
             }
         }
 
