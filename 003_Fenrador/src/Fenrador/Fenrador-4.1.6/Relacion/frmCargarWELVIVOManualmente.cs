@@ -103,12 +103,12 @@ namespace Fenrador.WELVIVO.Relacion
                         {
                             welvivoNuevo = new Welvivo();
                             welvivoNuevo.WELVIVO1 = row.Cells[0].Value.ToString();
-                            welvivoNuevo.Codigo_de_relacion = row.Cells[1].Value.ToString();
-                            welvivoNuevo.Expediente = row.Cells[2].Value.ToString();
-                            welvivoNuevo.Codigo_insumo = row.Cells[3].Value.ToString();
+                            welvivoNuevo.Codigo_de_relacion = row.Cells[1].Value != null ? row.Cells[1].Value.ToString() : null;
+                            welvivoNuevo.Expediente = Convert.ToString(row.Cells[2].Value);
+                            welvivoNuevo.Codigo_insumo = row.Cells[3].Value != null ? row.Cells[3].Value.ToString() : null;
                             welvivoNuevo.Cantidad_insumo_conjunto = Convert.ToDecimal(row.Cells[4].Value);
                             welvivoNuevo.Id_unidad_de_medida_insumo_conjunto = Convert.ToInt32(row.Cells[5].Value);
-                            welvivoNuevo.Codigo_producto = row.Cells[6].Value.ToString();
+                            welvivoNuevo.Codigo_producto = row.Cells[6].Value != null ? row.Cells[6].Value.ToString() : null;
                             welvivoNuevo.Cantidad_producto = Convert.ToInt32(row.Cells[7].Value);
                             welvivoNuevo.Id_unidad_de_medida_producto = Convert.ToInt32(row.Cells[8].Value);
                             welvivoNuevo.Fecha_de_alta = DateTime.Now;
@@ -141,8 +141,12 @@ namespace Fenrador.WELVIVO.Relacion
                 }
                 else
                 {
-                    MessageBox.Show("La grilla no tiene datos. Debe completarla antes.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show("La fecha de emisión no puede ser posterior a la fecha actual.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 }
+            }
+            else
+            {
+                MessageBox.Show("La grilla no tiene datos. Debe completarla antes.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
             }
         }
 
