@@ -45,9 +45,9 @@ namespace Fenrador.Tests
         {
             foreach (string tabla in new[] { "WELVIVO_STOCK", "WELVIVO_STOCK_PENDIENTE", "WELVIVO_STOCK_VENCIDO" })
                 Db.Ejecutar("DELETE FROM " + tabla + " WHERE CODIGO_DE_INSUMO = '" + Insumo + "'");
-            Db.Ejecutar("DELETE FROM ITEMS_ARTICULOS WHERE IDN_DESPACHO = '" + Impo + "'");
-            Db.Ejecutar("DELETE FROM CARATULA_DESPACHO WHERE DESPACHO = '" + Impo + "'");
-            Db.Ejecutar("DELETE FROM DeclaracionMOA WHERE NroDespacho = '" + Impo + "'");
+            Db.Ejecutar("DELETE FROM ITEMS_ARTICULOS WHERE IDN_DESPACHO LIKE '" + Impo + "%'");
+            Db.Ejecutar("DELETE FROM CARATULA_DESPACHO WHERE DESPACHO LIKE '" + Impo + "%'");
+            Db.Ejecutar("DELETE FROM DeclaracionMOA WHERE NroDespacho LIKE '" + Impo + "%'");
             Db.Ejecutar("DELETE FROM WELVIVO_INSUMOS WHERE CODIGO = '" + Insumo + "'");
             Db.Ejecutar("DELETE FROM WELVIVO_RIPS WHERE WELVIVO = 'DW" + id + "'");
             Db.Ejecutar("DELETE FROM T_ImportadoresFenrador WHERE Cuit_impo_expo LIKE 'DC" + id + "%'");
@@ -104,6 +104,28 @@ namespace Fenrador.Tests
             }, ventana => true);
             Assert.Equal(1, Db.Escalar("SELECT Baja FROM T_ImportadoresFenrador WHERE Cuit_impo_expo = 'DC" + id + "'"));
             Assert.Null(Db.Escalar("SELECT despacho FROM V_ALLSTOCK_DESPACHOS WHERE despacho = '" + Impo + "'"));
+        }
+
+        [Fact]
+        public void ImportacionQueCubreJustoLoNecesarioEsLaUnicaDescargada()
+        {
+            // a second import of the insumo, released later: the first one's 100 cover the 40 products (100 of the insumo) exactly
+            Db.Ejecutar("INSERT INTO CARATULA_DESPACHO (DESPACHO, CUIT_IMPO_EXPO, DESTINACION, COD_ADUANA, FECHA_OFICIALIZACION, FECHA_VENCIMIENTO)"
+                + " VALUES ('" + Impo + "B', 'DC" + id + "', 'IC04', '001', CURDATE() - INTERVAL 60 DAY, CURDATE() + INTERVAL 300 DAY)");
+            Db.Ejecutar("INSERT INTO ITEMS_ARTICULOS (IDN_DESPACHO, NRO_ITEM, EXISTENCIA_SUBITEM, CANTIDAD_DECLARADA, CANTIDAD_DESCARGADA, CODIGO_PRODUCTO)"
+                + " VALUES ('" + Impo + "B', '0001', 'N', 100, 0, '" + Insumo + "')");
+            Db.Ejecutar("INSERT INTO DeclaracionMOA (NroDespacho, FechaEstadoSALI) VALUES ('" + Impo + "B', CURDATE() - INTERVAL 40 DAY)");
+            List<string> lineas = null;
+            Form descarga = Abrir(() => new frmDescargarStockAutomaticamente(), Expo, Producto, 40, DateTime.Today.AddDays(-10), DateTime.Today.AddDays(-5));
+            Con(() => F11(descarga), Procesar(ventana =>
+            {
+                GridView vista = (GridView)Leer(ventana, "gridViewDespachosAdescargar");
+                lineas = Enumerable.Range(0, vista.RowCount).Select(i => string.Format(CultureInfo.InvariantCulture, "{0} {1:0.##}",
+                    vista.GetRowCellValue(i, "Despacho"), vista.GetRowCellValue(i, "Cantidad_expo"))).ToList();
+                ventana.Close();
+            }));
+            Ventanas.EnHiloDeVentanas(descarga.Close);
+            Assert.Equal(new[] { Impo + " 100" }, lineas);
         }
 
         [Fact]

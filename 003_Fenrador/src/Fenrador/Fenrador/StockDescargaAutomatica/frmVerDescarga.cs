@@ -294,7 +294,7 @@ namespace Fenrador.Stock.DescargaAutomatica
                                     decimal descargada_item_stock = 0;
                                     decimal cantidad_descargada = 0;
 
-                                    if (stockAllDB.Disponible_item_stock - insumoProceso.Cantidad_insumo > 0)
+                                    if (stockAllDB.Disponible_item_stock - insumoProceso.Cantidad_insumo >= 0)
                                     {
 
                                         disponible_item_stock = stockAllDB.Disponible_item_stock - insumoProceso.Cantidad_insumo;
@@ -344,13 +344,13 @@ namespace Fenrador.Stock.DescargaAutomatica
                                     _listDescargaEnStock.Add(e);
                                 }
                               
-                                    if (stockAllDB.Disponible_subitem_stock > 0)
+                                    else if (stockAllDB.Disponible_subitem_stock > 0)
                                 {
                                     decimal disponible_item_stock = 0;
                                     decimal descargada_item_stock = 0;
                                     decimal cantidad_descargada = 0;
 
-                                    if (stockAllDB.Disponible_subitem_stock - insumoProceso.Cantidad_insumo > 0)
+                                    if (stockAllDB.Disponible_subitem_stock - insumoProceso.Cantidad_insumo >= 0)
                                     {
 
                                         disponible_item_stock = stockAllDB.Disponible_subitem_stock - insumoProceso.Cantidad_insumo;
@@ -715,6 +715,7 @@ namespace Fenrador.Stock.DescargaAutomatica
         private List<ExcelDescarga> CalcularCantidadTotalInsumosDinamically(List<ExcelDescarga> listInsumosProcesados, bool totalPendiente)
         {
             _lisInsumosCantidadTotalPendientes.Clear();
+            _lisInsumosCantidadTotal.Clear();
 
             foreach (var itemExcelProcessed in listInsumosProcesados)
             {
@@ -752,7 +753,7 @@ namespace Fenrador.Stock.DescargaAutomatica
 
             try
             {
-                if (this.gridControlTotalInsumos.InvokeRequired)
+                if (this.gridControlTotalInsumos.InvokeRequired || this.gridControlTotalInsumos.IsHandleCreated)
                 {
                     this.gridControlTotalInsumos.BeginInvoke(new Action(delegate
                     {
@@ -1212,6 +1213,14 @@ namespace Fenrador.Stock.DescargaAutomatica
 
         private void backgroundWorkerGuardarStock_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                SetVisible(false, "");
+                menuStrip1.Enabled = true;
+                MessageBox.Show("No se pudo guardar el stock: " + e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             FenradorDA.Entidades.Email.EnviarEmailAlpha("Se confirmo la descarga del sistema", "Stock Decargado");
 
             MessageBox.Show("El Stock se ha actualizado de manera exitosa.", "Stock Actualizado", MessageBoxButtons.OK, MessageBoxIcon.Information);
