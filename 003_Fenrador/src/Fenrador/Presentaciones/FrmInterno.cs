@@ -436,6 +436,8 @@ namespace Fenrador.Presentaciones
         {
             if (VarlidarCampos())
             {
+                if (!ArticuloEnEdicion)
+                    return;
                 int ID_Registro = Convert.ToInt32(txt_IDRegistro.Text);
                 txt_cantidad.ReadOnly = false;
                 txt_articulo.ReadOnly = false;
@@ -459,8 +461,7 @@ namespace Fenrador.Presentaciones
                     !string.IsNullOrWhiteSpace(txt_KGBruto.Text.Trim()) &&
                     !string.IsNullOrWhiteSpace(txt_CantidadEstadistica.Text.Trim()) &&
                     !string.IsNullOrWhiteSpace(txt_Unitario.Text.Trim()) &&
-                    !string.IsNullOrWhiteSpace(txt_FOB_Total.Text.Trim()) &&
-                    !string.IsNullOrWhiteSpace(txt_cantidadPresentacion.Text.Trim()))
+                    !string.IsNullOrWhiteSpace(txt_FOB_Total.Text.Trim()))
                 {
                     cantidadDeclarada = Convert.ToDecimal(txt_cantidad.Text.Trim());
                     kilosNeto = Convert.ToDecimal(txt_KGNeto.Text.Trim());
@@ -468,6 +469,9 @@ namespace Fenrador.Presentaciones
                     CantidadEstadistica = Convert.ToDecimal(txt_CantidadEstadistica.Text.Trim());
                     precioUnitario = Convert.ToDecimal(txt_Unitario.Text.Trim());
                     fobTotal = Convert.ToDecimal(txt_FOB_Total.Text.Trim());
+                }
+                if (!string.IsNullOrWhiteSpace(txt_cantidadPresentacion.Text.Trim()))
+                {
                     cantidadPresentacion = Convert.ToDecimal(txt_cantidadPresentacion.Text.Trim());
                 }
                 string sufijos = txt_sufijos.Text.Trim();
