@@ -167,7 +167,8 @@ namespace Fenrador.Stock.DescargaAutomatica
         private void btn_procesarExcel_ItemClick(object sender, ItemClickEventArgs e)
         {
             ProcesarColumasDeLaGrilla();
-            Close();
+            if (Excel != null && _listExcelExportacion.Count > 0)
+                Close();
         }
 
         private void ProcesarColumasDeLaGrilla()
