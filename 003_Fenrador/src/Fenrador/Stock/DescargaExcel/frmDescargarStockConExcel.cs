@@ -157,6 +157,11 @@ namespace Fenrador.Stock.DescargaExcel
                 {
                     if (this.txt_codigoDeIdentificacion.Text != "")
                     {
+                        if (Excel.Rows.Count == 0)
+                        {
+                            MessageBox.Show("Debe seleccionar un Excel primero.");
+                            return;
+                        }
                         DataRow ColumnOrder = Excel.Rows[0];
                         ExcelDescargaColumns colums = new ExcelDescargaColumns();
                         for (int i = 0; i <= ColumnOrder.Table.Columns.Count - 1; i++)
@@ -318,7 +323,11 @@ namespace Fenrador.Stock.DescargaExcel
 
             if (columnasSeleccionadas.Cantidad_producto > -1)
             {
-                _objEdExcel.Cantidad_producto = Convert.ToDecimal(objEdDr[columnasSeleccionadas.Cantidad_producto].ToString().Trim());
+                decimal cantidad;
+                if (decimal.TryParse(objEdDr[columnasSeleccionadas.Cantidad_producto].ToString().Trim(), out cantidad))
+                {
+                    _objEdExcel.Cantidad_producto = cantidad;
+                }
             }
 
             if (columnasSeleccionadas.EC1 > -1)
