@@ -65,7 +65,12 @@ namespace Fenrador.Stock
             //codigo para ver si es con tabla de equivalencia
             if (SqlFactoryDA.getConfiguracionDA(LeerDataAccess.Connection).getConfiguracion().UtilizarTablaEquivalenciasWELVIVO)
             {
-                listExcelExportaciones = listExcelExportaciones.GroupBy(x => new { x.EC1, x.Identificador_tercero }).Select(y => y.First()).ToList();
+                listExcelExportaciones = listExcelExportaciones.GroupBy(x => new { x.EC1, x.Identificador_tercero }).Select(y =>
+                {
+                    ExcelDescarga primero = y.First();
+                    primero.Cantidad_producto = _listExcelExportacion.Where(o => o.EC1 == y.Key.EC1 && o.Identificador_tercero == y.Key.Identificador_tercero).Sum(o => o.Cantidad_producto);
+                    return primero;
+                }).ToList();
                 _listProductosDistintos = listExcelExportaciones.GroupBy(x => new { x.Identificador_tercero }).Select(y => y.First()).ToList();
             }
             else
