@@ -119,7 +119,7 @@ namespace Fenrador.Tests
         }
 
         [Fact]
-        public void ActualizarGuardaLaVersionPublicadaSiEsOtra()
+        public void ActualizarAvisaDeLaVersionPublicadaSinGuardarla()
         {
             Db.Ejecutar("INSERT INTO version (versionSistema, versionBD, observaciones) VALUES ('1.0." + id + "', '-', '-')");
             // the update server of the program's App.config (UrlActualizacion), served by the test
@@ -149,7 +149,7 @@ namespace Fenrador.Tests
             }
             Assert.StartsWith("Nueva versión disponible", avisos[0]);
             Assert.StartsWith("El sistema esta en fase de pruebas", avisos[1]);
-            Assert.Equal("2.0." + id, Db.Escalar("SELECT versionSistema FROM version ORDER BY id DESC LIMIT 1"));
+            Assert.Equal("1.0." + id, Db.Escalar("SELECT versionSistema FROM version ORDER BY id DESC LIMIT 1"));
         }
 
         [Fact]

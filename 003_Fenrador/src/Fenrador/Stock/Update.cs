@@ -60,7 +60,6 @@ namespace Fenrador
                     {
                         
                         System.Windows.Forms.MessageBox.Show("El sistema esta en fase de pruebas, aun no esta preparado para ser actualizado.", "Información", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button1);                                                                                            
-                        FenradorDA.SqlFactoryDA.getVersionSistemaDA(LeerDataAccess.Connection).setVersionDeSistema(versionnuevo);
 
                     }
                     
