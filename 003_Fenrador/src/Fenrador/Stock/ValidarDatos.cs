@@ -92,7 +92,7 @@ namespace Fenrador
             try
             {
                 bool a = string.IsNullOrEmpty(Valor);
-                return true;
+                return a;
             }
             catch
             {
@@ -149,8 +149,8 @@ namespace Fenrador
 
                
                 
-                int _IDN_DESPACHO = Convert.ToInt32(row.Cells[0].Value);
-                double _NUMERO_DE_ITEM = Convert.ToDouble(row.Cells[1].Value);
+                string _IDN_DESPACHO = Convert.ToString(row.Cells[0].Value);
+                string _NUMERO_DE_ITEM = Convert.ToString(row.Cells[1].Value);
                 string _NRO_SUBITEM = Convert.ToString(row.Cells[2].Value);
                 string _CODIGO_DE_INSUMO = Convert.ToString(row.Cells[3].Value);
 
@@ -210,7 +210,7 @@ namespace Fenrador
                 //Valida si la celda esta en blanco
                 if (e.ColumnIndex == 3 && index == 0)
                 {
-                    if (!EsEspacio(e.FormattedValue.ToString()) )
+                    if (EsEspacio(e.FormattedValue.ToString()) )
                     {
                         MessageBox.Show("El dato introducido no debe queda en blanco, elimine el espacio", "Error de validación", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         DGV.Rows[e.RowIndex].ErrorText = "El dato introducido debe ser númerico";
