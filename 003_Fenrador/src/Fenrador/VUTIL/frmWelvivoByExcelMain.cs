@@ -216,7 +216,7 @@ namespace Fenrador.WELVIVO.Excel
                 x = true;
             }
 
-            return x;
+            return x && objColumnas.Codigo > -1 && objColumnas.Descripcion > -1 && objColumnas.Ncm > -1 && objColumnas.Valor_fob > -1;
         }
 
         static private Producto getEdFromExcel(ProductoColumns columnasSeleccionadas, DataRow objEdDr)
@@ -237,7 +237,11 @@ namespace Fenrador.WELVIVO.Excel
             }
             if (columnasSeleccionadas.Id_pais_destino > -1)
             {
-                retEd.Id_pais_destino = Convert.ToInt32(objEdDr[columnasSeleccionadas.Id_pais_destino].ToString());
+                int idPaisDestino;
+                if (int.TryParse(objEdDr[columnasSeleccionadas.Id_pais_destino].ToString().Trim(), out idPaisDestino))
+                {
+                    retEd.Id_pais_destino = idPaisDestino;
+                }
             }
 
             return retEd;
@@ -297,7 +301,10 @@ namespace Fenrador.WELVIVO.Excel
                     }
 
                     this._listInsumos = SqlFactoryDA.getInsumo(LeerDataAccess.Connection).loadAllInsumos();
-                    this.CrearWELVIVO();
+                    if (this._listInsumos.Count > 0)
+                        this.CrearWELVIVO();
+                    else
+                        MessageBox.Show("No hay insumos cargados.");
                 }
             }
             else
