@@ -358,7 +358,7 @@ namespace Fenrador.WELVIVO.Relacion
         {
             foreach(FenradorDA.Entidades.Welvivo objeto in _listWelvivo)
             {
-                if (objeto.Codigo_conjunto.Contains(CODIGO_DE_CONJUNTO) == true)
+                if (objeto.Codigo_conjunto == CODIGO_DE_CONJUNTO)
                 {
                     if (string.IsNullOrEmpty(CODIGO_DE_CONJUNTO))
                     {
@@ -376,7 +376,7 @@ namespace Fenrador.WELVIVO.Relacion
         {
             foreach(FenradorDA.Entidades.Welvivo objeto in _listWelvivo)
             {
-                if (objeto.Codigo_insumo.Contains(CODIGO_DE_INSUMO) == true)
+                if (objeto.Codigo_insumo == CODIGO_DE_INSUMO)
                 {
                     if (string.IsNullOrEmpty(CODIGO_DE_INSUMO))
                     {
@@ -412,7 +412,7 @@ namespace Fenrador.WELVIVO.Relacion
 
         private void btn_cargar_Click(object sender, EventArgs e)
         {
-            AgregarRIPS(txt_codigoDeWELVIVO.Text.ToString(),textBox1.Text.ToString(),txt_codigoRIPS.Text.ToString(), txt_codigo_de_conjunto.Text.ToString(), txt_codigo_de_insumo.Text.ToString(), txt_cantidad_insumo_conjunto.Text.ToString(), txt_Unidad_insumo_conjunto.Text.ToString(), txt_codigo_producto.Text.ToString(), txt_cantidad_producto.Text.ToString(), txt_unidad_producto.Text.ToString(),Convert.ToDouble(txt_valorCif.Text.ToString()));
+            AgregarRIPS(txt_codigoDeWELVIVO.Text.ToString(),textBox1.Text.ToString(),txt_codigoRIPS.Text.ToString(), txt_codigo_de_conjunto.Text.ToString(), txt_codigo_de_insumo.Text.ToString(), txt_cantidad_insumo_conjunto.Text.ToString(), txt_Unidad_insumo_conjunto.Text.ToString(), txt_codigo_producto.Text.ToString(), txt_cantidad_producto.Text.ToString(), txt_unidad_producto.Text.ToString(),string.IsNullOrEmpty(txt_valorCif.Text) ? 0 : Convert.ToDouble(txt_valorCif.Text.ToString()));
         }
 
         private void ClearTXT()
@@ -529,15 +529,15 @@ namespace Fenrador.WELVIVO.Relacion
             if (this.gridViewVistaPrevia.RowCount > 0)
             {
                 ClearTXT();
-                string codigoDeWELVIVO = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["CODIGO_DE_WELVIVO"]).ToString();
-                string codigoDeRELACION = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["CODIGO_DE_RELACION"]).ToString();
-                string codigoDeCONJUNTO = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["CODIGO_DE_CONJUNTO"]).ToString();
-                string codigoDeINSUMO = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["CODIGO_DE_INSUMO"]).ToString();
-                string cantidadDeCONJUNTOINSUMO = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["CANTIDAD_DE_CONJUNTO_INSUMO"]).ToString();
-                string unidadDeCONJUNTOINSUMO = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["UNIDAD_DE_CONJUNTO_INSUMO"]).ToString();
-                string codigoDeProducto = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["CODIGO_DE_PRODUCTO"]).ToString();
-                string cantidadDeProducto = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["CANTIDAD_DE_PRODUCTO"]).ToString();
-                string unidadDeProducto = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["UNIDAD_DE_PRODUCTO"]).ToString();
+                string codigoDeWELVIVO = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["WELVIVO1"]).ToString();
+                string codigoDeRELACION = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["Codigo_de_relacion"]).ToString();
+                string codigoDeCONJUNTO = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["Codigo_conjunto"]).ToString();
+                string codigoDeINSUMO = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["Codigo_insumo"]).ToString();
+                string cantidadDeCONJUNTOINSUMO = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["Cantidad_insumo_conjunto"]).ToString();
+                string unidadDeCONJUNTOINSUMO = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["Id_unidad_de_medida_insumo_conjunto"]).ToString();
+                string codigoDeProducto = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["Codigo_producto"]).ToString();
+                string cantidadDeProducto = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["Cantidad_producto"]).ToString();
+                string unidadDeProducto = this.gridViewVistaPrevia.GetRowCellValue(this.gridViewVistaPrevia.FocusedRowHandle, this.gridViewVistaPrevia.Columns["Id_unidad_de_medida_producto"]).ToString();
 
                 foreach (FenradorDA.Entidades.Welvivo welvivo in _listWelvivo)
                 {
