@@ -199,6 +199,7 @@ namespace Fenrador.WELVIVO.Insumos
                                     "Excel Invalido", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                                 this.Excel = null;
                                 this.DGV_Excel.DataSource = null;
+                                this._listInsumos.Clear();
                                 return;
                             }
 
