@@ -395,6 +395,8 @@ namespace Fenrador.Presentaciones
                 var insumo = (from i in listInsumos
                               where i.ID_Insumo.ToString() == artiCatalogo.ID_Insumo.ToString()
                               select i).ToList<Insumo>().FirstOrDefault<Insumo>();
+                if (insumo == null)
+                    return;
 
                 txt_articulo.Text = artiCatalogo.ID_Articulo;
                 txt_unidadEstadisticaCodigo.Text = insumo.Unidad_Estadistica;
@@ -535,8 +537,12 @@ namespace Fenrador.Presentaciones
 
                     if (!string.IsNullOrWhiteSpace(txt_cantidad.Text.Trim()) && !string.IsNullOrWhiteSpace(txt_Unitario.Text.Trim()))
                     {
-                        Double totalFOB = Convert.ToDouble(txt_cantidad.Text.Trim()) * Convert.ToDouble(txt_Unitario.Text.Trim());
-                        txt_FOB_Total.Text = totalFOB.ToString();
+                        Double cantidad, unitario;
+                        if (Double.TryParse(txt_cantidad.Text.Trim(), out cantidad) && Double.TryParse(txt_Unitario.Text.Trim(), out unitario))
+                        {
+                            Double totalFOB = cantidad * unitario;
+                            txt_FOB_Total.Text = totalFOB.ToString();
+                        }
                     }
                     txt_FOB_Total.Select();
 
