@@ -66,9 +66,9 @@ namespace Fenrador.Presentaciones
             //Hoja 2 de Interno
             
             txt_descripcionMaria.Text = articulo.Descripcion_Maria;
-            txt_unidadEstadisticaCodigo.Text = listNCM.FirstOrDefault(x => x.PA == articulo.NCM).UnidadEstadistica;
+            txt_unidadEstadisticaCodigo.Text = listNCM.FirstOrDefault(x => x.PA == articulo.NCM)?.UnidadEstadistica;
             txt_unidadEstadisticaDescripcion.Text =
-                listUnidades.FirstOrDefault(x => x.Id_unidad_de_medida == txt_unidadEstadisticaCodigo.Text).Descripcion;
+                listUnidades?.FirstOrDefault(x => x.Id_unidad_de_medida == txt_unidadEstadisticaCodigo.Text)?.Descripcion;
 
             txt_UnidadDeclaradaCodigo.Text = articulo.IdUnidadDeclarada;
 
