@@ -372,6 +372,7 @@ namespace Fenrador.BusquedaDetallada
                 SetVisible(true);
 
                 DataTable dt = await Task.Run(() => { return SqlFactoryDA.getAnexosDA(LeerDataAccess.Connection).getReporteSpincer(); });
+                gridViewStock.Columns.Clear();
                 gridControlStock.DataSource = dt;
                 gridViewStock.OptionsBehavior.Editable = false;
                 gridViewStock.BestFitColumns();
