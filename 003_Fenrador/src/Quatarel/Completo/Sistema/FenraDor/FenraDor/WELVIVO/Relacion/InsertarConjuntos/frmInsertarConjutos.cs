@@ -93,6 +93,7 @@ namespace Fenrador.WELVIVO.Relacion.InsertarConjuntos
                 && !String.IsNullOrEmpty(txt_ID_UnidadDeMedida.Text)
                 )
             {
+                DatosConjuntos = new DatoConjunto();
                 Conjunto.DatosConjuntos.Add(DatosConjuntos);
 
                 DatosConjuntos.NOMBRE_CONJUNTO = txt_nombreConjunto.Text.ToString();
