@@ -179,7 +179,7 @@ namespace Fenrador.Beneficio
                                 decimal descargadaItemStock = 0;
                                 decimal cantidadAfectada = 0;
 
-                                if (stock.Disponible_item_stock - insumoProcesado.Cantidad_insumo > 0)
+                                if (stock.Disponible_item_stock - insumoProcesado.Cantidad_insumo >= 0)
                                 {
                                     disponibleItemStock = stock.Disponible_item_stock - insumoProcesado.Cantidad_insumo;
                                     descargadaItemStock = stock.Cantidad_descargada_item_stock + insumoProcesado.Cantidad_insumo;
@@ -225,13 +225,13 @@ namespace Fenrador.Beneficio
                                 _listDescargaEnStock.Add(stockByExcel);
                             }
 
-                            if (stock.Disponible_subitem_stock > 0)
+                            if (stock.Disponible_subitem_stock > 0 && !insumoProcesado.Procesado)
                             {
                                 decimal disponibleItemStock = 0;
                                 decimal descargadaItemStock = 0;
                                 decimal cantidadAfectada = 0;
 
-                                if (stock.Disponible_subitem_stock - insumoProcesado.Cantidad_insumo > 0)
+                                if (stock.Disponible_subitem_stock - insumoProcesado.Cantidad_insumo >= 0)
                                 {
                                     disponibleItemStock = stock.Disponible_subitem_stock - insumoProcesado.Cantidad_insumo;
                                     descargadaItemStock = stock.Cantidad_descargada_subitem_stock + insumoProcesado.Cantidad_insumo;
