@@ -212,6 +212,7 @@ namespace Fenrador.WELVIVO.Productos
 
                                 Excel = null;
                                 DGV_Excel.DataSource = null;
+                                _listProductos.Clear();
                                 return;
                             }
 
