@@ -41,7 +41,7 @@ namespace ReporteIDA4
                 }
                 //--------------------------------------
                 // ----------------- Si dc es vacío, quiere decir que no hay datos con entidad buscada en dam2 -----------
-                if (dc.Equals(""))
+                if (dc == null)
                 {
                     MessageBox.Show("Error Conectando con la Base de Datos \n La cadena de conexión " + Entidad + " no puede estar vacía");
                     Application.ExitThread();
