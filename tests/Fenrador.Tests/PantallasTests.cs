@@ -20,7 +20,7 @@ using static Fenrador.Tests.Ventanas;
 
 namespace Fenrador.Tests
 {
-    // The screens of issue 14, each opened by its own caller; their dialogs are answered as the user would.
+    // Screens that other screens open, each opened by its own caller; their dialogs are answered as the user would.
     public class PantallasTests : IDisposable
     {
         private readonly string id = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
