@@ -10,11 +10,11 @@ namespace Fenrador.Presentaciones
 {
     public partial class FrmInterno : Form
     {
-        private decimal kt;
+        private decimal cantidadDeclaradaArticulo;
         public decimal CantidadDeclaradaArticulo
         {
-            get { return kt; }
-            set { kt = value; }
+            get { return cantidadDeclaradaArticulo; }
+            set { cantidadDeclaradaArticulo = value; }
         }
 
         private void cargarGridArticulos()

@@ -52,9 +52,9 @@ namespace ReporteIDA4
             // -------------- Obtengo el last exception y lo despliego -------------------
 			catch ( Exception exception )
 			{
-				String throttle = exception.StackTrace.ToString();
+				String trazaDePila = exception.StackTrace.ToString();
                 
-                MessageBox.Show("Error de Conexion.\n Verificar el DataAccessConfig.ini y todas sus ENTIDADES.\n\n" + throttle + "\n" + exception.Message.ToString());
+                MessageBox.Show("Error de Conexion.\n Verificar el DataAccessConfig.ini y todas sus ENTIDADES.\n\n" + trazaDePila + "\n" + exception.Message.ToString());
 			}
 			// ------------------- Fin del método
 		}
