@@ -487,23 +487,8 @@ namespace Fenrador.Anexos.AnexosAgrupados
 
         private void salir()
         {
-            if (this.generando)
-            {
-                var result = System.Windows.Forms.MessageBox.Show("Se estan generando las presentaciones. Salir en este momento implica cancelar y volver a comenzar el proceso ¿Esta seguro de continuar?", "Alerta", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                if (result == System.Windows.Forms.DialogResult.Yes)
-                {
-                    this.generando = false;
-                    this.Close();
-                }
-                else
-                {
-                    return;
-                }
-            }
-            else
-            {
-                this.Close();
-            }
+            // FormClosing asks first while the presentations are being generated
+            this.Close();
         }
 
         private async void gridViewDespacho_KeyDown(object sender, KeyEventArgs e)
