@@ -90,29 +90,27 @@ namespace Fenrador.Anexos
 
         private void btn_allAnexos_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (SqlFactoryDA.getDescargaDA(LeerDataAccess.Connection).BloquearTodosLosAnexos())
+            if (!String.IsNullOrEmpty(getTagFromCombo()))
             {
-
-                if (!String.IsNullOrEmpty(getTagFromCombo()))
+                frmCodigosExcel codigos = new frmCodigosExcel();
+                codigos.ShowDialog();
+                List<string> codigosExcel = codigos.codigosExcel;
+          
+                if (codigosExcel.Count != 0)
                 {
-                    frmCodigosExcel codigos = new frmCodigosExcel();
-                    codigos.ShowDialog();
-                    List<string> codigosExcel = codigos.codigosExcel;
-              
-                    if (codigosExcel.Count != 0)
+                    if (SqlFactoryDA.getDescargaDA(LeerDataAccess.Connection).BloquearTodosLosAnexos())
                     {
                         AnexosAgrupados.frmAllAnexos ef = new AnexosAgrupados.frmAllAnexos(getTagFromCombo(), codigosExcel);
                         ef.ShowDialog();
                     }
                     else
-                        MessageBox.Show("Debe seleccionar que presentacion/es generar)", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show("Error al intentar marcar como generadas todas las presentaciones");
                 }
                 else
-                    MessageBox.Show("Primero debe seleccionar una empresa del combo. \n En caso de estar en blanco, debe cargar una desde la configuración", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
-
+                    MessageBox.Show("Debe seleccionar que presentacion/es generar)", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
-                MessageBox.Show("Error al intentar marcar como generadas todas las presentaciones");
+                MessageBox.Show("Primero debe seleccionar una empresa del combo. \n En caso de estar en blanco, debe cargar una desde la configuración", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
             
         }
 
