@@ -44,12 +44,12 @@ namespace Fenrador.Tests
         public void Dispose()
         {
             foreach (string tabla in new[] { "WELVIVO_STOCK", "WELVIVO_STOCK_PENDIENTE", "WELVIVO_STOCK_VENCIDO" })
-                Db.Ejecutar("DELETE FROM " + tabla + " WHERE CODIGO_DE_INSUMO = '" + Insumo + "'");
+                Db.Ejecutar("DELETE FROM " + tabla + " WHERE CODIGO_DE_INSUMO LIKE '" + Insumo + "%'");
             Db.Ejecutar("DELETE FROM ITEMS_ARTICULOS WHERE IDN_DESPACHO LIKE '" + Impo + "%'");
             Db.Ejecutar("DELETE FROM CARATULA_DESPACHO WHERE DESPACHO LIKE '" + Impo + "%'");
             Db.Ejecutar("DELETE FROM DeclaracionMOA WHERE NroDespacho LIKE '" + Impo + "%'");
-            Db.Ejecutar("DELETE FROM WELVIVO_INSUMOS WHERE CODIGO = '" + Insumo + "'");
-            Db.Ejecutar("DELETE FROM WELVIVO_RIPS WHERE WELVIVO = 'DW" + id + "'");
+            Db.Ejecutar("DELETE FROM WELVIVO_INSUMOS WHERE CODIGO LIKE '" + Insumo + "%'");
+            Db.Ejecutar("DELETE FROM WELVIVO_RIPS WHERE WELVIVO LIKE 'DW" + id + "%'");
             Db.Ejecutar("DELETE FROM T_ImportadoresFenrador WHERE Cuit_impo_expo LIKE 'DC" + id + "%'");
         }
 
@@ -139,6 +139,20 @@ namespace Fenrador.Tests
             Assert.Equal(new[] { "Aguardando la confirmacion del usuario", "Stock Actualizado" }, avisos);
             Assert.Equal(70m, Db.Escalar("SELECT DISPONIBLE_ITEM_STOCK FROM WELVIVO_STOCK WHERE EC_EXPO = '" + Expo + "' AND CANTIDAD_EXPO = 30"));
             Assert.Null(Db.Escalar("SELECT ID FROM WELVIVO_STOCK_PENDIENTE WHERE CODIGO_DE_INSUMO = '" + Insumo + "'"));
+        }
+
+        [Fact]
+        public void InsumoSinStockQuedaPendienteConElWelvivoDeSuRelacion()
+        {
+            // the product also needs, through another WELVIVO, an insumo that no import holds
+            Db.Ejecutar("INSERT INTO WELVIVO_INSUMOS (CODIGO, DESCRIPCION, VALOR_CIF) VALUES ('" + Insumo + "B', 'Hilo', 1)");
+            Db.Ejecutar("INSERT INTO WELVIVO_RIPS (WELVIVO, CODIGO_RELACION, CODIGO_INSUMO, CANTIDAD_INSUMO_CONJUNTO, CODIGO_PRODUCTO, CANTIDAD_PRODUCTO)"
+                + " VALUES ('DW" + id + "B', 'DR" + id + "B', '" + Insumo + "B', 1, '" + Producto + "', 1)");
+            Form descarga = Abrir(() => new frmDescargarStockAutomaticamente(), Expo, Producto, 10, DateTime.Today.AddDays(-10), DateTime.Today.AddDays(-5));
+            List<string> avisos = Con(() => F11(descarga), Procesar(ventana => Invocar(ventana, "iniciarToolStripMenuItem1_Click", null, EventArgs.Empty)));
+            Ventanas.EnHiloDeVentanas(descarga.Close);
+            Assert.Equal(new[] { "Insumos Pendientes", "Aguardando la confirmacion del usuario", "Stock Actualizado" }, avisos);
+            Assert.Equal("DW" + id + "B", Db.Escalar("SELECT WELVIVO FROM WELVIVO_STOCK_PENDIENTE WHERE CODIGO_DE_INSUMO = '" + Insumo + "B'"));
         }
 
         [Fact]

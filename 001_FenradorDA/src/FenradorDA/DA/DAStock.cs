@@ -1054,7 +1054,7 @@ namespace FenradorDA.DA
                                 command.Parameters.AddWithValue("@EC_EXPO", EC1);
                                 command.Parameters.AddWithValue("@EC_FECHA_OFICIALIZACION", fecha_oficializacion);
                                 command.Parameters.AddWithValue("@CANTIDAD_EXPO", cantidad_insumo);
-                                command.Parameters.AddWithValue("@WELVIVO", _listStock[0].Welvivo);
+                                command.Parameters.AddWithValue("@WELVIVO", excel.Welvivo);
                                 command.Parameters.AddWithValue("@IDENTIFICADOR_PROVEEDOR", razon_social_proveedor);
                                 command.Parameters.AddWithValue("@IDENTIFICADOR_TERCERO", identificador_tercero);
                                 command.Parameters.AddWithValue("@REMITO", remito);
