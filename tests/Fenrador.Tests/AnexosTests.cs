@@ -293,7 +293,7 @@ namespace Fenrador.Tests
             Usar(() => Invocar(new frmAnexosMain(), "btn_DesbloquearAnexos_ItemClick", null, null), otra: ventana => ventana.Close());
             Assert.Equal(new[] { "Aviso: Seleccione una empresa del combo." }, avisos.Take(1));
             Assert.StartsWith("Aviso: Primero debe seleccionar una empresa", avisos[1]);
-            // "Generar todas" without a company leaves every presentacion to print as it was
+            // "Generar nuevas presentaciones" without a company leaves every presentacion to print as it was
             Usar(() => Invocar(new frmAnexosMain(), "btn_allAnexos_ItemClick", null, null), otra: ventana => ventana.Close());
             Assert.StartsWith("Aviso: Primero debe seleccionar una empresa", avisos[1]);
             Assert.Equal("0 0 0", Impreso("0001"));
